@@ -294,8 +294,8 @@ namespace HL_FristAidPlatform_FollowUp
             this.userControlForPage1.Name = "userControlForPage1";
             this.userControlForPage1.Size = new System.Drawing.Size(1073, 32);
             this.userControlForPage1.TabIndex = 1;
-            this.userControlForPage1.myPagerEvents += new HL_FristAidPlatform_Public.UserControlForPage.MyPagerEvents(this.userControlForPage1_myPagerEvents);
-            this.userControlForPage1.exportEvents += new HL_FristAidPlatform_Public.UserControlForPage.ExportEvents(this.userControlForPage1_exportEvents);
+            this.userControlForPage1.myPagerEvents += new HL_FristAidPlatform_Public.UserControlForPage.MyPagerEvents(this.MyPagerEvents);
+            this.userControlForPage1.exportEvents += new HL_FristAidPlatform_Public.UserControlForPage.ExportEvents(this.ExportEvents);
             // 
             // gridControl_Patients
             // 

@@ -459,17 +459,14 @@ namespace HL_FristAidPlatform_FollowUp
         #endregion
         private void userControlForPage1_myPagerEvents(int curPage, int pageSize)
         {
-            // The designer hooks this handler to the pager's own event, and each call subscribes
-            // MyPagerEvents again. The first page change only adds the subscription; from then on
-            // every page change adds one more, and each repeated subscriber reloads the grid once
-            // more.
+            // The designer hooks MyPagerEvents to the pager's own event directly; calling this
+            // would subscribe it a second time, and each page change would reload the grid twice.
             userControlForPage1.myPagerEvents += new UserControlForPage.MyPagerEvents(MyPagerEvents);
         }
 
         private void userControlForPage1_exportEvents(bool singlePage)
         {
-            // Same pattern as above: each export event adds one more ExportEvents subscription,
-            // and ExportEvents itself does nothing.
+            // Same pattern as above for ExportEvents, which itself does nothing.
             userControlForPage1.exportEvents += new UserControlForPage.ExportEvents(ExportEvents);
         }
         /// <summary>

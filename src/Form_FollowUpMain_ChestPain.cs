@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using HL_FristAidPlatform_DTO;
 using Newtonsoft.Json;
-using DevExpress.XtraCharts;
 
 namespace HL_FristAidPlatform_FollowUp
 {

@@ -369,8 +369,8 @@ namespace HL_FristAidPlatform_FollowUp
             this.userControlForPage.Name = "userControlForPage";
             this.userControlForPage.Size = new System.Drawing.Size(1048, 33);
             this.userControlForPage.TabIndex = 1;
-            this.userControlForPage.myPagerEvents += new HL_FristAidPlatform_Public.UserControlForPage.MyPagerEvents(this.userControlForPage_myPagerEvents);
-            this.userControlForPage.exportEvents += new HL_FristAidPlatform_Public.UserControlForPage.ExportEvents(this.userControlForPage_exportEvents);
+            this.userControlForPage.myPagerEvents += new HL_FristAidPlatform_Public.UserControlForPage.MyPagerEvents(this.MyPagerEvents);
+            this.userControlForPage.exportEvents += new HL_FristAidPlatform_Public.UserControlForPage.ExportEvents(this.ExportEvents);
             // 
             // Form_FollowUpMain_HeartFailure
             // 

@@ -50,12 +50,12 @@ namespace HL_FristAidPlatform_FollowUp
             // that call.
             int totalNumber = DBHelpClass.TotalNumber;
             // The pager is refreshed with the server's total count for the page just loaded.
-            userControlForPage.RefreshPager(1, totalNumber, curPage);
+            userControlForPage.RefreshPager(pageSize, totalNumber, curPage);
         }
         private void userControlForPage_exportEvents(bool singlePage)
         {
-            // This subscribes the export handler each time the event fires rather than handling
-            // it. Repeated events add duplicate subscriptions.
+            // The designer subscribes ExportEvents directly; calling this would add a second
+            // subscription.
             userControlForPage.exportEvents += ExportEvents;
         }
 
@@ -63,8 +63,8 @@ namespace HL_FristAidPlatform_FollowUp
 
         private void userControlForPage_myPagerEvents(int curPage, int pageSize)
         {
-            // Like the export hook, this adds MyPagerEvents on every pager event. After n events,
-            // one page change reloads the grid n times.
+            // Like the export hook, the designer subscribes MyPagerEvents directly; calling this
+            // would make one page change reload the grid twice.
             userControlForPage.myPagerEvents += MyPagerEvents;
         }
 
@@ -177,12 +177,10 @@ namespace HL_FristAidPlatform_FollowUp
         private void btn_Save_Click(object sender, EventArgs e)
         {
 
-            // This takes the first selected row with no check. When nothing is selected,
-            // GetSelectedRows returns an empty array and indexing throws.
-            int index = gridView1.GetSelectedRows()[0];
-            // The selected row's GUID is always passed here. The create branch in GetOrUpdate is
-            // reached only if that cell is empty.
-            string Guid = gridView1.GetRowCellValue(index, "GUID").ToString();
+            // The selected template is updated. With no row selected (an empty list, or the
+            // selection cleared by Ctrl+click), an empty GUID takes the create branch in GetOrUpdate.
+            int[] rows = gridView1.GetSelectedRows();
+            string Guid = rows.Length > 0 ? gridView1.GetRowCellValue(rows[0], "GUID").ToString() : "";
             GetOrUpdate(Guid);
         }
 
@@ -194,7 +192,7 @@ namespace HL_FristAidPlatform_FollowUp
             gridControl1.DataSource = dataTable;
 
             int totalNumber = DBHelpClass.TotalNumber;
-            userControlForPage.RefreshPager(1, totalNumber, curPage);
+            userControlForPage.RefreshPager(pageSize, totalNumber, curPage);
         }
         #region begin 
         private void simpleButton_apply_Click(object sender, EventArgs e)
@@ -668,8 +666,8 @@ namespace HL_FristAidPlatform_FollowUp
             userControlForPage.Name = "userControlForPage";
             userControlForPage.Size = new System.Drawing.Size(811, 38);
             userControlForPage.TabIndex = 1;
-            userControlForPage.exportEvents += userControlForPage_exportEvents;
-            userControlForPage.myPagerEvents += userControlForPage_myPagerEvents;
+            userControlForPage.exportEvents += ExportEvents;
+            userControlForPage.myPagerEvents += MyPagerEvents;
             // 
             // groupControl_1
             // 

@@ -4,7 +4,6 @@ using HL_FristAidPlatform_DTO;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.Utils;
 
 namespace HL_FristAidPlatform_FollowUp

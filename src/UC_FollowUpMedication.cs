@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_FollowUp.Http;
 using HL_FristAidPlatform_Public;
 using Newtonsoft.Json;
 using System.Windows.Forms;

@@ -1,9 +1,6 @@
 using DevExpress.Utils;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTabbedMdi;
-using HL_FristAidPlatform_DynamicElectrocardiogram;
 using HL_FristAidPlatform_Public;
 using System;
 using System.Collections.Generic;

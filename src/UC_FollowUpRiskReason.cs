@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using HL_FristAidPlatform_DTO;
 using HL_FristAidPlatform_Public;
 using Newtonsoft.Json;

@@ -1,0 +1,121 @@
+using System;
+
+namespace HL_FristAidPlatform_DTO
+{
+    /// <summary>
+    /// 卒中随访详情
+    /// </summary>
+    public class T_Service_FollowUp_ApoplexyDTO
+    {
+        public string ActualFollowUpDate { get; set; }
+        public string AntithromboticDrugs { get; set; }
+        public string Apixaban { get; set; }
+        public string ApixabanDose { get; set; }
+        public string ApoplexyTime { get; set; }
+        public string ApoplexyType { get; set; }
+        public string Aspirin { get; set; }
+        public string AspirinDose { get; set; }
+        public string AtrialFibrillation { get; set; }
+        public int AverageMonthlyOutpatientExpenses { get; set; }
+        public string Biguanides { get; set; }
+        public string BloodGlucoseMeasurement { get; set; }
+        public string BloodPressureMeasurementFrequency { get; set; }
+        public string CalciumAntagonists { get; set; }
+        public string Ceclopyridine { get; set; }
+        public string CeclopyridineDose { get; set; }
+        public string Cholesterol { get; set; }
+        public string CholesterolAbsorptionInhibitors { get; set; }
+        public string Cilostazol { get; set; }
+        public string CilostazolDose { get; set; }
+        public string Clopidogrel { get; set; }
+        public string ClopidogrelDose { get; set; }
+        public string Dabigatran { get; set; }
+        public string DabigatranDose { get; set; }
+        public string DeathReasons { get; set; }
+        public string DeathTime { get; set; }
+        public string DiastolicPressure { get; set; }
+        public string Dipyridamole { get; set; }
+        public string DipyridamoleDose { get; set; }
+        public string Drinking { get; set; }
+        public string ECG { get; set; }
+        public int EmergencyNumber { get; set; }
+        public string Fangpu { get; set; }
+        public string FastingBloodGlucose { get; set; }
+        public string Fibrates { get; set; }
+        public DateTime FollowUpDate { get; set; }
+        public string FollowUpStatus { get; set; }
+        public string FollowUpType { get; set; }
+        public string GlucosidaseInhibitors { get; set; }
+        public string GlycosylatedHemoglobin { get; set; }
+        public string HeartFailureTime { get; set; }
+        public string HighDensityLipoproteinCholesterol { get; set; }
+        public string Homocysteine { get; set; }
+        public int HospitalizationNumber { get; set; }
+        public string HypoglycemicDrugs { get; set; }
+        public string HypoglycemicOther { get; set; }
+        public string Hypotensor { get; set; }
+        public string HypotensorACEI { get; set; }
+        public string HypotensorARB { get; set; }
+        public string HypotensorBetaBlockers { get; set; }
+        public string HypotensorDiuretic { get; set; }
+        public string HypotensorOther { get; set; }
+        public string HypotensorType { get; set; }
+        public string InspectFastingBloodGlucose { get; set; }
+        public string InspectSystolicPressure { get; set; }
+        public string Insulin { get; set; }
+        public string IsApoplexy { get; set; }
+        public string IsAtrialFibrillation { get; set; }
+        public string IsDeath { get; set; }
+        public string IsDiabetes { get; set; }
+        public string IsDyslipidemia { get; set; }
+        public string IsHeartFailure { get; set; }
+        public string IsHypertension { get; set; }
+        public string IsLost { get; set; }
+        public string IsMiocardialInfarction { get; set; }
+        public string IsNone { get; set; }
+        public string IsNoneAbove { get; set; }
+        public string IsOther { get; set; }
+        public string IsPulmonaryEmbolism { get; set; }
+        public string IsPVD { get; set; }
+        public string IsTIA { get; set; }
+        public string IsUnstableAngina { get; set; }
+        public string LipidRegulatingMedicine { get; set; }
+        public int LostReasons { get; set; }
+        public string MiocardialInfarctionTime { get; set; }
+        public string Motion { get; set; }
+        public string MRS { get; set; }
+        public string MRSScore { get; set; }
+        public string NicotinicAcidAndItsDerivatives { get; set; }
+        public string NIHSS { get; set; }
+        public string NIHSSScore { get; set; }
+        public string NonSulfonylureaTypeInsulinSecretingAgent { get; set; }
+        public string Normal { get; set; }
+        public int Nursing { get; set; }
+        public string OtherDrugs { get; set; }
+        public string OtherDrugsName { get; set; }
+        public string OtherText { get; set; }
+        public string OtherTypes { get; set; }
+        public string OutpatientNumber { get; set; }
+        public string Ozagre { get; set; }
+        public string OzagreDose { get; set; }
+        public string PatientGuid { get; set; }
+        public string PostprandialBloodGlucose { get; set; }
+        public string PulmonaryEmbolismTime { get; set; }
+        public string PVDTime { get; set; }
+        public string Rivaroxaban { get; set; }
+        public string RivaroxabanDose { get; set; }
+        public string Smoking { get; set; }
+        public string Statins { get; set; }
+        public string StatinsOther { get; set; }
+        public string Sulfonylureas { get; set; }
+        public string SystolicPressure { get; set; }
+        public string TIATime { get; set; }
+        public string Triglyceride { get; set; }
+        public string TwoHourPostprandialBloodGlucose { get; set; }
+        public string UnstableAnginaTime { get; set; }
+        public string Warfarin { get; set; }
+        public string WarfarinDose { get; set; }
+        public string Weight { get; set; }
+        public string WorkSituation { get; set; }
+    }
+}

@@ -1,0 +1,169 @@
+using DevExpress.XtraEditors;
+using HL_FristAidPlatform_Public;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace HL_FristAidPlatform_FollowUp.Tests
+{
+    /// <summary>
+    /// Runs the program's forms against the REST stand-in (tests/App.config names its address): signs in as the start
+    /// does, answers message boxes, and reaches the forms' controls and handlers.
+    /// </summary>
+    public static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>Answer given to the next Yes/No boxes.</summary>
+        public static DialogResult Answer = DialogResult.Yes;
+
+        private static readonly Timer closer = new Timer { Interval = 50 };
+
+        static Ui()
+        {
+            var settings = ConfigurationManager.AppSettings;
+            Information.User.ID = 1;
+            Information.User.FullName = "测试医生";
+            Information.Hospital.ID = "1";
+            Information.Hospital.GUID = settings["HospitalGUID"];
+            Information.Hospital.AttributeTag = "0";
+            XtraMessageBox.Handler = (text, caption, buttons, icon) =>
+            {
+                Messages.Add(text);
+                return buttons == MessageBoxButtons.YesNo ? Answer : DialogResult.OK;
+            };
+            // Plain MessageBox.Show calls (Mono's MessageBoxForm) are read and closed by a timer.
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+            };
+            closer.Start();
+        }
+
+        public static void SignIn(long systemModuleId)
+        {
+            Information.SystemModuleInfo.ID = systemModuleId;
+            Messages.Clear();
+        }
+
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Pump();
+            return form;
+        }
+
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                Application.DoEvents();
+            }
+        }
+
+        public static T Get<T>(object owner, string field)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+                if (f != null)
+                {
+                    return (T)f.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        public static object Call(object owner, string method, params object[] args)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (m != null)
+                {
+                    object result = m.Invoke(owner, args);
+                    Pump();
+                    return result;
+                }
+            }
+            throw new MissingMethodException(owner.GetType().Name, method);
+        }
+
+        public static void Click(object owner, string button)
+        {
+            Get<Button>(owner, button).PerformClick();
+            Pump();
+        }
+
+        /// <summary>Raises a control's event as the user would, through its protected On... method.</summary>
+        public static void Raise(Control control, string onMethod, EventArgs e)
+        {
+            control.GetType().GetMethod(onMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            Pump();
+        }
+
+        /// <summary>Selects a grid row and double clicks the grid.</summary>
+        public static void DoubleClickRow(object owner, string view, string grid, int row)
+        {
+            Get<DevExpress.XtraGrid.Views.Grid.GridView>(owner, view).FocusedRowHandle = row;
+            Raise(Get<Control>(owner, grid), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
+        }
+
+        public static List<string> Column(DataTable table, string column)
+        {
+            return table.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToList();
+        }
+    }
+
+    /// <summary>Arranges data in the REST stand-in through the program's own POST client.</summary>
+    public static class Api
+    {
+        public static void Add(string table, object row)
+        {
+            string body = JsonConvert.SerializeObject(new[] { row });
+            var result = JsonConvert.DeserializeObject<Dictionary<string, object>>(PostText("api/service/" + table, body));
+            Assert.True((bool)result["Success"], table);
+        }
+
+        private static string PostText(string url, string body)
+        {
+            using (var web = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
+            {
+                web.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json; charset=utf-8";
+                return web.UploadString(DBHelpClass.BaseAddress.TrimEnd('/') + "/" + url, body);
+            }
+        }
+
+        /// <summary>A new patient of the test hospital; returns its GUID.</summary>
+        public static string Patient(string name, int systemModuleId, object extra = null)
+        {
+            string guid = Guid.NewGuid().ToString();
+            var row = new Dictionary<string, object>
+            {
+                ["GUID"] = guid, ["Name"] = name, ["Gender"] = 1, ["Age"] = 60, ["SystemModuleID"] = systemModuleId,
+                ["HospitalGuid"] = Information.Hospital.GUID, ["IdentityCard"] = "", ["MobilePhone"] = "13800000000",
+            };
+            if (extra != null)
+            {
+                foreach (PropertyInfo p in extra.GetType().GetProperties())
+                {
+                    row[p.Name] = p.GetValue(extra);
+                }
+            }
+            Add("T_Service_Patient", row);
+            return guid;
+        }
+    }
+}
