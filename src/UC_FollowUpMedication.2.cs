@@ -337,20 +337,20 @@ namespace HL_FristAidPlatform_FollowUp
 
         private void com_ODrugStatus1_SelectedValueChanged(object sender, EventArgs e)
         {
-            // Boxes 1, 2 and 3 map to H1/H2, H3/H4 and H5/H6.
+            // Boxes 1, 2 and 3 map to H1/H2, H5/H6 and H3/H4.
             com_SelectedValueChanged(sender, e, com_ODrugStatus1, panel_H1, panel_H2);
 
         }
 
         private void com_ODrugStatus2_SelectedValueChanged(object sender, EventArgs e)
         {
-            com_SelectedValueChanged(sender, e, com_ODrugStatus2, panel_H3, panel_H4);
+            com_SelectedValueChanged(sender, e, com_ODrugStatus2, panel_H5, panel_H6);
 
         }
 
         private void com_ODrugStatus3_SelectedValueChanged(object sender, EventArgs e)
         {
-            com_SelectedValueChanged(sender, e, com_ODrugStatus3, panel_H5, panel_H6);
+            com_SelectedValueChanged(sender, e, com_ODrugStatus3, panel_H3, panel_H4);
         }
 
         private void lbl_O1_Click(object sender, EventArgs e)

@@ -400,8 +400,8 @@ namespace HL_FristAidPlatform_FollowUp
                         {
                             FollowUpMedicationInfoDTO dto2 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto2, "7", com_ODrugName2, com_ODrugStatus2);
-                            if (panel_H3.Visible) GrabMedicationTwo(dto2, com_ODrugRete_time2, com_ODrugRete_count2, txt_ODrugdDose2);
-                            if (panel_H4.Visible) GrabMedicationThress(dto2, time_O2);
+                            if (panel_H5.Visible) GrabMedicationTwo(dto2, com_ODrugRete_time2, com_ODrugRete_count2, txt_ODrugdDose2);
+                            if (panel_H6.Visible) GrabMedicationThress(dto2, time_O2);
                             dto.diureticsList.Add(dto2);
                         }
                     }
@@ -413,8 +413,8 @@ namespace HL_FristAidPlatform_FollowUp
                         {
                             FollowUpMedicationInfoDTO dto3 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto3, "7", com_ODrugName3, com_ODrugStatus3);
-                            if (panel_H5.Visible) GrabMedicationTwo(dto3, com_ODrugRete_time3, com_ODrugRete_count3, txt_ODrugdDose3);
-                            if (panel_H6.Visible) GrabMedicationThress(dto3, time_O3);
+                            if (panel_H3.Visible) GrabMedicationTwo(dto3, com_ODrugRete_time3, com_ODrugRete_count3, txt_ODrugdDose3);
+                            if (panel_H4.Visible) GrabMedicationThress(dto3, time_O3);
                             dto.diureticsList.Add(dto3);
                         }
                     }

@@ -99,9 +99,9 @@ namespace HL_FristAidPlatform_FollowUp
             // 
             this.panel_Diuretics2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.panel_Diuretics2.Controls.Add(this.panelControl3);
-            this.panel_Diuretics2.Controls.Add(this.panel_H4);
-            this.panel_Diuretics2.Controls.Add(this.panel_H3);
-            this.panel_Diuretics2.Controls.Add(this.panelControl125);
+            this.panel_Diuretics2.Controls.Add(this.panel_H6);
+            this.panel_Diuretics2.Controls.Add(this.panel_H5);
+            this.panel_Diuretics2.Controls.Add(this.panelControl130);
             this.panel_Diuretics2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_Diuretics2.Location = new System.Drawing.Point(0, 36);
             this.panel_Diuretics2.Name = "panel_Diuretics2";
@@ -457,7 +457,7 @@ namespace HL_FristAidPlatform_FollowUp
             this.com_ODrugStatus3.Name = "com_ODrugStatus3";
             this.com_ODrugStatus3.Size = new System.Drawing.Size(105, 28);
             this.com_ODrugStatus3.TabIndex = 12;
-            this.com_ODrugStatus3.SelectedValueChanged += new System.EventHandler(this.com_ODrugStatus2_SelectedValueChanged);
+            this.com_ODrugStatus3.SelectedValueChanged += new System.EventHandler(this.com_ODrugStatus3_SelectedValueChanged);
             // 
             // labelControl139
             // 

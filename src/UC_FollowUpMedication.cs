@@ -58,8 +58,8 @@ namespace HL_FristAidPlatform_FollowUp
         private PanelControl panel_Diuretics2;
         /// <summary>
         /// Unlike the other groups, panel_H3 and panel_H4 are declared beside row-3 controls and
-        /// panel_H5 and panel_H6 beside row-2 controls. The usual two-panels-per-row numbering does
-        /// not hold here, so panel digits cannot be mapped to rows.
+        /// panel_H5 and panel_H6 beside row-2 controls, and they hold those rows' fields: row 2
+        /// uses panel_H5/panel_H6 and row 3 uses panel_H3/panel_H4.
         /// </summary>
         private PanelControl panel_H4;
         private LabelControl labelControl135;
@@ -77,7 +77,8 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl139;
         /// <summary>
         /// panel_Diuretics3 is declared beside the row-2 controls, and panel_Diuretics2 beside the
-        /// row-3 controls. Do not assume the panel digit matches the row digit in this group.
+        /// row-3 controls; the designer still nests row 2 in panel_Diuretics2 and row 3 in
+        /// panel_Diuretics3.
         /// </summary>
         private PanelControl panel_Diuretics3;
         private PanelControl panel_H6;

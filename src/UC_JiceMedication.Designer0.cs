@@ -67,9 +67,9 @@ namespace HL_FristAidPlatform_FollowUp
             // 
             this.panel_Diuretics3.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.panel_Diuretics3.Controls.Add(this.panelControl6);
-            this.panel_Diuretics3.Controls.Add(this.panel_H6);
-            this.panel_Diuretics3.Controls.Add(this.panel_H5);
-            this.panel_Diuretics3.Controls.Add(this.panelControl130);
+            this.panel_Diuretics3.Controls.Add(this.panel_H4);
+            this.panel_Diuretics3.Controls.Add(this.panel_H3);
+            this.panel_Diuretics3.Controls.Add(this.panelControl125);
             this.panel_Diuretics3.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel_Diuretics3.Location = new System.Drawing.Point(0, 69);
             this.panel_Diuretics3.Name = "panel_Diuretics3";
@@ -425,7 +425,7 @@ namespace HL_FristAidPlatform_FollowUp
             this.com_ODrugStatus2.Name = "com_ODrugStatus2";
             this.com_ODrugStatus2.Size = new System.Drawing.Size(105, 28);
             this.com_ODrugStatus2.TabIndex = 12;
-            this.com_ODrugStatus2.SelectedValueChanged += new System.EventHandler(this.com_ODrugStatus3_SelectedValueChanged);
+            this.com_ODrugStatus2.SelectedValueChanged += new System.EventHandler(this.com_ODrugStatus2_SelectedValueChanged);
             // 
             // labelControl145
             // 

@@ -25,7 +25,7 @@ namespace HL_FristAidPlatform_FollowUp.Tests
         /// <summary>Answer given to the next Yes/No boxes.</summary>
         public static DialogResult Answer = DialogResult.Yes;
 
-        private static readonly Timer closer = new Timer { Interval = 50 };
+        private static Timer closer;
 
         static Ui()
         {
@@ -40,7 +40,15 @@ namespace HL_FristAidPlatform_FollowUp.Tests
                 Messages.Add(text);
                 return buttons == MessageBoxButtons.YesNo ? Answer : DialogResult.OK;
             };
-            // Plain MessageBox.Show calls (Mono's MessageBoxForm) are read and closed by a timer.
+        }
+
+        public static void SignIn(long systemModuleId)
+        {
+            Information.SystemModuleInfo.ID = systemModuleId;
+            Messages.Clear();
+            // Plain MessageBox.Show calls (Mono's MessageBoxForm) are read and closed by a timer of this thread.
+            closer?.Dispose();
+            closer = new Timer { Interval = 50 };
             closer.Tick += (s, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
@@ -50,12 +58,6 @@ namespace HL_FristAidPlatform_FollowUp.Tests
                 }
             };
             closer.Start();
-        }
-
-        public static void SignIn(long systemModuleId)
-        {
-            Information.SystemModuleInfo.ID = systemModuleId;
-            Messages.Clear();
         }
 
         public static T Show<T>(T form) where T : Form
@@ -119,6 +121,40 @@ namespace HL_FristAidPlatform_FollowUp.Tests
         {
             Get<DevExpress.XtraGrid.Views.Grid.GridView>(owner, view).FocusedRowHandle = row;
             Raise(Get<Control>(owner, grid), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
+        }
+
+        /// <summary>Clicks the radio button of the item at index.</summary>
+        public static void Choose(RadioGroup group, int index)
+        {
+            ((RadioButton)group.Controls[index]).PerformClick();
+            Pump();
+        }
+
+        /// <summary>Text and back colour that the grid gives a cell when it paints it.</summary>
+        public static Tuple<string, System.Drawing.Color> Cell(DataGridView table, int row, string field)
+        {
+            DataGridViewColumn column = table.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == field);
+            var e = new DataGridViewCellFormattingEventArgs(column.Index, row, table.Rows[row].Cells[column.Index].Value, typeof(string), new DataGridViewCellStyle());
+            typeof(DataGridView).GetMethod("OnCellFormatting", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(table, new object[] { e });
+            return Tuple.Create(e.Value as string, e.CellStyle.BackColor);
+        }
+
+        /// <summary>Types a page size into a pager, then presses its button named by text (if any).</summary>
+        public static void Page(Control pager, int size, string button = null)
+        {
+            ComboBox box = All(pager).OfType<ComboBox>().Single();
+            box.Text = size.ToString();
+            Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            if (button != null)
+            {
+                All(pager).OfType<Button>().Single(b => b.Text == button).PerformClick();
+                Pump();
+            }
+        }
+
+        public static IEnumerable<Control> All(Control root)
+        {
+            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         public static List<string> Column(DataTable table, string column)

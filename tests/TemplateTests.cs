@@ -107,24 +107,15 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             var form = Ui.Show(new Form_FollowUpTemplate_ChestPain(""));
             GridView templates = Ui.Get<GridView>(form, "gridView1");
             Control pager = Ui.Get<Control>(form, "userControlForPage");
-            ComboBox size = Controls(pager).OfType<ComboBox>().Single();
-
-            size.Text = "2";
-            Ui.Raise(size, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            Ui.Page(pager, 2);
             string first = templates.GetRowCellValue(0, "GUID").ToString();
             Assert.Equal(2, templates.DataRowCount);
-            Controls(pager).OfType<Button>().Single(b => b.Text == "下一页").PerformClick();
-            Ui.Pump();
+            Ui.Page(pager, 2, "下一页");
 
             Assert.Equal(Math.Min(2, DBHelpClass.TotalNumber - 2), templates.DataRowCount);
             Assert.NotEqual(first, templates.GetRowCellValue(0, "GUID").ToString());
-            Assert.StartsWith("第 2/" + (DBHelpClass.TotalNumber + 1) / 2 + " 页", Controls(pager).OfType<Label>().First().Text);
+            Assert.StartsWith("第 2/" + (DBHelpClass.TotalNumber + 1) / 2 + " 页", Ui.All(pager).OfType<Label>().First().Text);
             form.Close();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Controls(Control root)
-        {
-            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
         }
     }
 }

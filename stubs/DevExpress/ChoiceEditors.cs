@@ -110,7 +110,7 @@ namespace DevExpress.XtraEditors
                 Control button = Controls[i];
                 if (Properties.ItemsLayout == RadioGroupItemsLayout.Flow)
                 {
-                    button.SetBounds(x, 0, button.PreferredSize.Width, Height);
+                    button.SetBounds(x, 0, TextRenderer.MeasureText(button.Text, button.Font).Width + 24, Height);
                     x += button.Width;
                 }
                 else
