@@ -7,7 +7,7 @@ build
 start_api 5181
 trap '[ -n "$API_PID" ] && kill $API_PID 2>/dev/null' EXIT
 set +e
-xvfb-run -a dotnet test "$ROOT/tests" --no-build -nologo 2>&1 | tee "${TMPDIR:-/tmp}/followup-test.log"
+xvfb-run -a dotnet test "$ROOT/tests" --no-build -nologo --blame-hang-timeout 120s 2>&1 | tee "${TMPDIR:-/tmp}/followup-test.log"
 status=${PIPESTATUS[0]}
 line=$(grep -E 'Passed:|Failed:' "${TMPDIR:-/tmp}/followup-test.log" | tail -1)
 passed=$(echo "$line" | grep -oE 'Passed: +[0-9]+' | grep -oE '[0-9]+')

@@ -63,7 +63,7 @@ namespace HL_FristAidPlatform_FollowUp
                                 checkBox_NursingOther.Checked = true;
                                 break;
                         }
-                        radioGroup_WorkSituation.SelectedIndex = Convert.ToInt32(dtresult.Rows[0]["WorkSituation"]);
+                        radioGroup_WorkSituation.SelectedIndex = PublicClass.ToInt32(dtresult.Rows[0]["WorkSituation"], -1);
                         // Only the value 1 checks the box. Any other number, such as 0 or 2,
                         // leaves it unchecked.
                         checkBox_IsApoplexy.Checked = (Convert.ToInt32(dtresult.Rows[0]["IsApoplexy"]) == 1 ? true : false);
@@ -136,7 +136,7 @@ namespace HL_FristAidPlatform_FollowUp
                         textEdit_RivaroxabanDose.Text = dtresult.Rows[0]["RivaroxabanDose"].ToString();
                         checkBox_Apixaban.Checked = (Convert.ToInt32(dtresult.Rows[0]["Apixaban"]) == 1 ? true : false);
                         textEdit_ApixabanDose.Text = dtresult.Rows[0]["ApixabanDose"].ToString();
-                        checkBox_Aspirin.Checked = (Convert.ToInt32(dtresult.Rows[0]["OtherDrugs"]) == 1 ? true : false);
+                        checkBox_OtherDrugs.Checked = (Convert.ToInt32(dtresult.Rows[0]["OtherDrugs"]) == 1 ? true : false);
                         textEdit_OtherDrugs.Text = dtresult.Rows[0]["OtherDrugsName"].ToString();
                         radioGroup_Hypotensor.SelectedIndex = dtresult.Rows[0]["Hypotensor"]?.ToString() == "0" ? 0 : 1;
                         radioGroup_HypotensorTypeNumber.SelectedIndex = Convert.ToInt32(dtresult.Rows[0]["HypotensorType"]);
@@ -162,9 +162,9 @@ namespace HL_FristAidPlatform_FollowUp
                         textEdit_MRS.Text = dtresult.Rows[0]["MRS"].ToString();
                         radioGroup_MRSScore.SelectedIndex = dtresult.Rows[0]["MRSScore"]?.ToString() == "0" ? 0 : 1;
                         textEdit_NIHSS.Text = dtresult.Rows[0]["NIHSS"].ToString();
-                        radioGroup_MRSScore.SelectedIndex = dtresult.Rows[0]["NIHSSScore"]?.ToString() == "0" ? 0 : 1;
+                        radioGroup_NIHSSScore.SelectedIndex = dtresult.Rows[0]["NIHSSScore"]?.ToString() == "0" ? 0 : 1;
                         textEdit_Weight.Text = dtresult.Rows[0]["Weight"].ToString();
-                        textEdit_InspectDiastolicPressure.Text = dtresult.Rows[0]["InspectSystolicPressure"].ToString();
+                        textEdit_InspectSystolicPressure.Text = dtresult.Rows[0]["InspectSystolicPressure"].ToString();
                         radioGroup_ECG.SelectedIndex = dtresult.Rows[0]["ECG"]?.ToString() == "0" ? 0 : 1;
                         checkBox_AtrialFibrillation.Checked = (Convert.ToInt32(dtresult.Rows[0]["AtrialFibrillation"]) == 1 ? true : false);
                         checkBox_Fangpu.Checked = (Convert.ToInt32(dtresult.Rows[0]["Fangpu"]) == 1 ? true : false);
@@ -251,6 +251,14 @@ namespace HL_FristAidPlatform_FollowUp
             // run time. ShowDialog blocks this form until the dialog closes.
             Form frm = PublicHelp.GetReflection("HL_FristAidPlatform_ChestPain", "Form_ChestPain_OutDrug", Cur_PatientID);
             frm.ShowDialog();
+        }
+
+        /// <summary>
+        /// 修改本患者的下次随访日期
+        /// </summary>
+        private void simpleButton_New_Click(object sender, EventArgs e)
+        {
+            new Form_Apoplexy_FollowUpDetailUpdateDate(Cur_FollUpGUID, Cur_PatientID).ShowDialog();
         }
 
         /// <summary>

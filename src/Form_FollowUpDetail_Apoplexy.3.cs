@@ -112,7 +112,6 @@ namespace HL_FristAidPlatform_FollowUp
 				{
 					addApoplexy.WorkSituation = "";
 				}
-				checkBox_IsNoneAbove.Checked = false;
 				// The first ticked stroke type wins in this order, and "-1" means none. IsApoplexy
 				// below is derived from this value, not from checkBox_IsApoplexy.
 				string ApoplexyType = "-1";
@@ -250,7 +249,7 @@ namespace HL_FristAidPlatform_FollowUp
 				addApoplexy.RivaroxabanDose = textEdit_RivaroxabanDose.Text;
 				addApoplexy.Apixaban = checkBox_Apixaban.Checked ? "1" : "0";
 				addApoplexy.ApixabanDose = textEdit_ApixabanDose.Text;
-				addApoplexy.OtherDrugs = checkBox_Aspirin.Checked ? "1" : "0";
+				addApoplexy.OtherDrugs = checkBox_OtherDrugs.Checked ? "1" : "0";
 				addApoplexy.OtherDrugsName = textEdit_OtherDrugs.Text;
 				addApoplexy.Hypotensor = radioGroup_Hypotensor.SelectedIndex.ToString();
 				addApoplexy.HypotensorType = radioGroup_HypotensorTypeNumber.SelectedIndex.ToString();
@@ -281,7 +280,7 @@ namespace HL_FristAidPlatform_FollowUp
 				// Like MRSScore, this flag comes from the NIHSS text being non-empty.
 				addApoplexy.NIHSSScore = (addApoplexy.NIHSS != "") ? "1" : "0";
 				addApoplexy.Weight = textEdit_Weight.Text;
-				addApoplexy.InspectSystolicPressure = textEdit_InspectDiastolicPressure.Text;
+				addApoplexy.InspectSystolicPressure = textEdit_InspectSystolicPressure.Text;
 				addApoplexy.ECG = radioGroup_ECG.SelectedIndex.ToString();
 				addApoplexy.AtrialFibrillation = checkBox_AtrialFibrillation.Checked ? "1" : "0";
 				addApoplexy.Fangpu = checkBox_Fangpu.Checked ? "1" : "0";
@@ -500,7 +499,7 @@ namespace HL_FristAidPlatform_FollowUp
 				textEdit_RivaroxabanDose.Enabled = false;
 				checkBox_Apixaban.Enabled = false;
 				textEdit_ApixabanDose.Enabled = false;
-				checkBox_Aspirin.Enabled = false;
+				checkBox_OtherDrugs.Enabled = false;
 				textEdit_OtherDrugs.Enabled = false;
 				textEdit_AspirinDose.Text = "";
 				textEdit_ClopidogrelDose.Text = "";
@@ -537,7 +536,7 @@ namespace HL_FristAidPlatform_FollowUp
 				textEdit_RivaroxabanDose.Enabled = true;
 				checkBox_Apixaban.Enabled = true;
 				textEdit_ApixabanDose.Enabled = true;
-				checkBox_Aspirin.Enabled = true;
+				checkBox_OtherDrugs.Enabled = true;
 				textEdit_OtherDrugs.Enabled = true;
 			}
 		}

@@ -102,7 +102,7 @@ namespace HL_FristAidPlatform_FollowUp
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label_age;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label_sex;
+        protected System.Windows.Forms.Label label_sex;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label_name;
         private System.Windows.Forms.Label label1;

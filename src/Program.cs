@@ -24,7 +24,9 @@ namespace HL_FristAidPlatform_FollowUp
             Information.Hospital.GUID = settings["HospitalGUID"];
             Information.Hospital.AttributeTag = settings["HospitalAttributeTag"];
             Information.SystemModuleInfo.ID = PublicClass.ToInt64(settings["SystemModuleID_" + list], 0);
-            Application.Run(list == "HeartFailure" ? (Form)new Form_FollowUpMain_HeartFailure() : new Form_FollowUpMain_ChestPain());
+            Application.Run(list == "HeartFailure" ? new Form_FollowUpMain_HeartFailure()
+                : list == "Apoplexy" ? (Form)new Form_FollowUpMain_Apoplexy()
+                : new Form_FollowUpMain_ChestPain());
         }
     }
 }

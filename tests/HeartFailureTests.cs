@@ -46,14 +46,7 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             detail.Close();
 
             Form added = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                added = Application.OpenForms.OfType<Form_AddPatient_HeartFailure>().FirstOrDefault();
-                timer.Stop();
-                added?.Close();
-            };
-            timer.Start();
+            Ui.WhenOpen<Form_AddPatient_HeartFailure>(f => { added = f; f.Close(); });
             Ui.Click(list, "simpleButton_HeartFailure");
             Assert.NotNull(added);
             list.Close();

@@ -123,6 +123,31 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Raise(Get<Control>(owner, grid), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
         }
 
+        /// <summary>Clicks a grid cell (the first shown column unless another is given).</summary>
+        public static void ClickRow(object owner, string grid, int row, int column = 0)
+        {
+            DataGridView table = (DataGridView)Get<Control>(owner, grid).Controls[0];
+            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(table,
+                new object[] { new DataGridViewCellMouseEventArgs(column < 0 ? table.Columns.Count - 1 : column, row, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
+            Pump();
+        }
+
+        /// <summary>Runs act on the next T that opens (a dialog that the following call shows modally).</summary>
+        public static void WhenOpen<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().LastOrDefault();
+                if (form != null)
+                {
+                    timer.Stop();
+                    act(form);
+                }
+            };
+            timer.Start();
+        }
+
         /// <summary>Clicks the radio button of the item at index.</summary>
         public static void Choose(RadioGroup group, int index)
         {
