@@ -237,7 +237,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 RepositoryItemButtonEdit buttonEdit = ColumnAt(e.ColumnIndex).ColumnEdit as RepositoryItemButtonEdit;
                 if (buttonEdit != null)
                 {
-                    buttonEdit.RaiseButtonClick(GridControl);
+                    // Raised after the click is done: a handler may rebind the grid.
+                    GridControl.BeginInvoke((Action)(() => buttonEdit.RaiseButtonClick(GridControl)));
                 }
                 else
                 {
