@@ -12,5 +12,7 @@ status=${PIPESTATUS[0]}
 line=$(grep -E 'Passed:|Failed:' "${TMPDIR:-/tmp}/followup-test.log" | tail -1)
 passed=$(echo "$line" | grep -oE 'Passed: +[0-9]+' | grep -oE '[0-9]+')
 failed=$(echo "$line" | grep -oE 'Failed: +[0-9]+' | grep -oE '[0-9]+')
+# A run that aborted (a crashed or hung test host) counts as one more failure.
+grep -q 'Test Run Aborted' "${TMPDIR:-/tmp}/followup-test.log" && failed=$((${failed:-0} + 1))
 echo "${passed:-0} passed, ${failed:-0} failed"
 [ "$status" -eq 0 ] && [ "${failed:-1}" -eq 0 ] && [ "${passed:-0}" -gt 0 ]

@@ -14,10 +14,11 @@ namespace HL_FristAidPlatform_FollowUp.Tests
         {
             Ui.SignIn(0);
             Form opened = null;
+            var before = Application.OpenForms.Cast<Form>().ToList();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                opened = Application.OpenForms.Cast<Form>().FirstOrDefault();
+                opened = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !before.Contains(f));
                 if (opened != null)
                 {
                     timer.Stop();

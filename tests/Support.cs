@@ -22,9 +22,6 @@ namespace HL_FristAidPlatform_FollowUp.Tests
     {
         public static readonly List<string> Messages = new List<string>();
 
-        /// <summary>Answer given to the next Yes/No boxes.</summary>
-        public static DialogResult Answer = DialogResult.Yes;
-
         private static Timer closer;
 
         static Ui()
@@ -38,7 +35,7 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             XtraMessageBox.Handler = (text, caption, buttons, icon) =>
             {
                 Messages.Add(text);
-                return buttons == MessageBoxButtons.YesNo ? Answer : DialogResult.OK;
+                return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
             };
         }
 
@@ -86,21 +83,6 @@ namespace HL_FristAidPlatform_FollowUp.Tests
                 }
             }
             throw new MissingFieldException(owner.GetType().Name, field);
-        }
-
-        public static object Call(object owner, string method, params object[] args)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (m != null)
-                {
-                    object result = m.Invoke(owner, args);
-                    Pump();
-                    return result;
-                }
-            }
-            throw new MissingMethodException(owner.GetType().Name, method);
         }
 
         public static void Click(object owner, string button)
