@@ -160,8 +160,7 @@ namespace HL_FristAidPlatform_FollowUp.Tests
                 isAnticoagulant = "1", anticoagulantList = new List<FollowUpMedicationInfoDTO> { Drug("6", "1", "2", stop: "2026-10-02") },
                 isDiuretics = "1", diureticsList = new List<FollowUpMedicationInfoDTO> { Drug("7", "1", "1", "20"), Drug("7", "2", "2", stop: "2026-10-05") },
             };
-            Assert.True(new HttpClientFactory<FollowUpMedicationDTO>().VisitFactory().Post("api/service/T_Service_ChestPain_FollowUpInfo/SaveFollowUpMedication",
-                new List<FollowUpMedicationDTO> { record }).Success);
+            Api.Add("T_Service_ChestPain_FollowUpInfo/SaveFollowUpMedication", record);
             Ui.SignIn(1);
             var uc = Show(new UC_FollowUpMedication(register, month));
 
@@ -220,8 +219,7 @@ namespace HL_FristAidPlatform_FollowUp.Tests
                 isDiabetes = "2", isDiabeesNormal = "1", isGhb = "1", ghbValue = "7.2", ghbCheckTime = "2026-09-02 08:00:00",
                 isSmoke = "1", smokeStatus = "2", isDrink = "2", height = "170", weight = "65",
             };
-            Assert.True(new HttpClientFactory<FollowUpRiskReasonDTO>().VisitFactory().Post("api/service/T_Service_ChestPain_FollowUpInfo/SaveFollowUpRiskReason",
-                new List<FollowUpRiskReasonDTO> { record }).Success);
+            Api.Add("T_Service_ChestPain_FollowUpInfo/SaveFollowUpRiskReason", record);
             Ui.SignIn(1);
             var uc = Show(new UC_FollowUpRiskReason(register, month));
 

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Public;
-using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -175,18 +174,7 @@ namespace HL_FristAidPlatform_FollowUp.Tests
     {
         public static void Add(string table, object row)
         {
-            string body = JsonConvert.SerializeObject(new[] { row });
-            var result = JsonConvert.DeserializeObject<Dictionary<string, object>>(PostText("api/service/" + table, body));
-            Assert.True((bool)result["Success"], table);
-        }
-
-        private static string PostText(string url, string body)
-        {
-            using (var web = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
-            {
-                web.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json; charset=utf-8";
-                return web.UploadString(DBHelpClass.BaseAddress.TrimEnd('/') + "/" + url, body);
-            }
+            Assert.True(new HttpClientFactory<object>().VisitFactory().Post("api/service/" + table, new List<object> { row }).Success, table);
         }
 
         /// <summary>A new patient of the test hospital; returns its GUID.</summary>
