@@ -9,7 +9,7 @@ install_missing() {
     command -v mono >/dev/null || need+=(mono-complete)
     command -v xvfb-run >/dev/null || need+=(xvfb xauth)
     fc-list 2>/dev/null | grep -qi wqy || need+=(fonts-wqy-microhei)
-    ls /usr/lib/libgdiplus.so* /usr/lib/*/libgdiplus.so* >/dev/null 2>&1 || need+=(libgdiplus)
+    ls /usr/lib/libgdiplus.so* >/dev/null 2>&1 || ls /usr/lib/*/libgdiplus.so* >/dev/null 2>&1 || need+=(libgdiplus)
     if [ ${#need[@]} -gt 0 ]; then
         apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
     fi

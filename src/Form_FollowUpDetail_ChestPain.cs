@@ -1,5 +1,7 @@
 using DevExpress.XtraEditors;
+using HL_FristAidPlatform_Public;
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace HL_FristAidPlatform_FollowUp
@@ -20,6 +22,8 @@ namespace HL_FristAidPlatform_FollowUp
 		private SimpleButton simpleButton_SaveRisk;
 
 		private SimpleButton simpleButton_SaveMedication;
+
+		private SimpleButton simpleButton_StopMedication;
 
 		private Panel panel_Body;
 
@@ -44,6 +48,11 @@ namespace HL_FristAidPlatform_FollowUp
 
 		private void Form_FollowUpDetail_ChestPain_Load(object sender, EventArgs e)
 		{
+			DataTable dt = DBHelpClass.Get(string.Format("api/service/T_Service_Patient/GetModelByIdOrGuid?guid={0}", PatientGuid));
+			if (dt != null && dt.Rows.Count > 0)
+			{
+				Text = Text + " - " + dt.Rows[0]["Name"].ToString();
+			}
 			cmb_Month.SelectedIndex = 0;
 		}
 
@@ -76,6 +85,11 @@ namespace HL_FristAidPlatform_FollowUp
 			medication.SaveFollowUpMedication("1");
 		}
 
+		private void simpleButton_StopMedication_Click(object sender, EventArgs e)
+		{
+			medication.SaveFollowUpMedication("2");
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)
@@ -92,6 +106,7 @@ namespace HL_FristAidPlatform_FollowUp
 			simpleButton_Hold = new SimpleButton();
 			simpleButton_SaveRisk = new SimpleButton();
 			simpleButton_SaveMedication = new SimpleButton();
+			simpleButton_StopMedication = new SimpleButton();
 			panel_Body = new Panel();
 			((System.ComponentModel.ISupportInitialize)cmb_Month.Properties).BeginInit();
 			SuspendLayout();
@@ -140,6 +155,15 @@ namespace HL_FristAidPlatform_FollowUp
 			simpleButton_SaveMedication.Text = "保存用药记录";
 			simpleButton_SaveMedication.Click += new EventHandler(simpleButton_SaveMedication_Click);
 			//
+			// simpleButton_StopMedication
+			//
+			simpleButton_StopMedication.Location = new System.Drawing.Point(580, 9);
+			simpleButton_StopMedication.Name = "simpleButton_StopMedication";
+			simpleButton_StopMedication.Size = new System.Drawing.Size(110, 25);
+			simpleButton_StopMedication.TabIndex = 5;
+			simpleButton_StopMedication.Text = "停止处方";
+			simpleButton_StopMedication.Click += new EventHandler(simpleButton_StopMedication_Click);
+			//
 			// panel_Body
 			//
 			panel_Body.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -147,7 +171,7 @@ namespace HL_FristAidPlatform_FollowUp
 			panel_Body.Location = new System.Drawing.Point(0, 44);
 			panel_Body.Name = "panel_Body";
 			panel_Body.Size = new System.Drawing.Size(1200, 656);
-			panel_Body.TabIndex = 5;
+			panel_Body.TabIndex = 6;
 			//
 			// Form_FollowUpDetail_ChestPain
 			//
@@ -155,6 +179,7 @@ namespace HL_FristAidPlatform_FollowUp
 			AutoScaleMode = AutoScaleMode.Font;
 			ClientSize = new System.Drawing.Size(1200, 700);
 			Controls.Add(panel_Body);
+			Controls.Add(simpleButton_StopMedication);
 			Controls.Add(simpleButton_SaveMedication);
 			Controls.Add(simpleButton_SaveRisk);
 			Controls.Add(simpleButton_Hold);

@@ -8,15 +8,10 @@ namespace HL_FristAidPlatform_FollowUp
     public partial class UC_FollowUpMedication : System.Windows.Forms.UserControl
     {
         // 患者目前的随访计划Id
-        public static string registerId = "";
+        public string registerId = "";
         // 已经随访的月份记录
-        public static string month = "";
+        public string month = "";
 
-        /// <summary>
-        /// The registerId and month fields above are static, so every instance of this control in
-        /// the process shares one value. Setting them for one patient changes them for any other
-        /// open instance, and they keep their value after the control is disposed.
-        /// </summary>
         private PanelControl panelControl1;
         private PanelControl panelControl2;
         /// <summary>

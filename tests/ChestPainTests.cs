@@ -113,6 +113,9 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Ui.Click(detail, "simpleButton_SaveRisk");
             Ui.Click(detail, "simpleButton_SaveMedication");
             Assert.Equal("2", RiskReason(patient, month).status);
+            Assert.Equal("1", Medication(patient, month).status);
+            Ui.Click(detail, "simpleButton_StopMedication");
+            Assert.Equal("2", Medication(patient, month).status);
             detail.Close();
 
             detail = Ui.Show(new Form_FollowUpDetail_ChestPain(patient));
@@ -122,8 +125,27 @@ namespace HL_FristAidPlatform_FollowUp.Tests
                 + " " + Ui.Get<TextEdit>(risk, "lbl_BMI").Text);
             Assert.Equal("阿司匹林 正在服用 100", Ui.Get<ComboBox>(medication, "com_ADrugName1").Text + " " + Ui.Get<ComboBox>(medication, "com_ADrugStatus1").Text
                 + " " + Ui.Get<TextEdit>(medication, "txt_ADrugdDose1").Text);
-            Assert.Equal(new[] { "保存成功", "保存成功", "保存成功" }, Ui.Messages);
+            Assert.Equal(new[] { "保存成功", "保存成功", "保存成功", "保存成功" }, Ui.Messages);
             detail.Close();
+        }
+
+        [Fact]
+        public void EachDetailWindowSavesMedicationForItsOwnPatient()
+        {
+            Ui.SignIn(1);
+            string first = Api.Patient("甲患者", 1), second = Api.Patient("乙患者", 1), month = DateTime.Today.ToString("yyyy-MM");
+            var detail = Ui.Show(new Form_FollowUpDetail_ChestPain(first));
+            Ui.Show(new Form_FollowUpDetail_ChestPain(second)).Close();
+            Ui.Choose(Ui.Get<RadioGroup>(Ui.Get<UC_FollowUpMedication>(detail, "medication"), "radio_isAntiplateletDrugs"), 1);
+            Ui.Click(detail, "simpleButton_SaveMedication");
+            Assert.Equal(first + " " + month + " 1", string.Join(" ", Medication(first, month).registerId, Medication(first, month).month, Medication(first, month).isAntiplateletDrugs));
+            Assert.Null(Medication(second, month));
+            detail.Close();
+        }
+
+        private static FollowUpMedicationDTO Medication(string registerId, string month)
+        {
+            return DBHelpClass.GetDateModel<FollowUpMedicationDTO>(string.Format("api/service/T_Service_ChestPain_FollowUpInfo/GetFollowUpMedication?registerId={0}&month={1}", registerId, month));
         }
 
         private static FollowUpRiskReasonDTO RiskReason(string registerId, string month)

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using HL_FristAidPlatform_Public;
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -116,6 +117,25 @@ namespace HL_FristAidPlatform_FollowUp.Tests
                 Ui.Messages);
             Assert.Equal(0, FollowUps(name).Rows.Count);
             Assert.Equal(0, DBHelpClass.Get("api/service/T_Service_Patient?pageIndex=1&pageSize=10&Name=" + name).Rows.Count);
+            form.Close();
+        }
+
+        [Fact]
+        public void ChosenChiefComplaintTemplateIsAddedToTheDiseaseRecord()
+        {
+            Ui.SignIn(2);
+            var form = Ui.Show(new Form_AddPatient_HeartFailure("", -1));
+            var record = Ui.Get<MemoEdit>(form, "txt_DiseaseRecord");
+            record.Text = "主诉：";
+            List<string> listed = null;
+            Ui.WhenOpen<Form_SelectDiseaseTemplate>(f =>
+            {
+                listed = Ui.Column((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource, "Content");
+                Ui.DoubleClickRow(f, "gridView1", "gridControl1", 1);
+            });
+            Ui.Click(form, "btn_SelDiseaseTemplate");
+            Assert.Equal(new[] { "胸痛伴大汗，持续不缓解。", "胸闷气促，活动后加重。", "突发一侧肢体无力，言语不清。" }, listed);
+            Assert.Equal("主诉：胸闷气促，活动后加重。", record.Text);
             form.Close();
         }
 

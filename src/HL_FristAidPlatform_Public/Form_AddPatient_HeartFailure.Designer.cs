@@ -90,6 +90,7 @@ namespace HL_FristAidPlatform_Public
             this.time_Birthday = new TimeControl();
             this.lbl_Birthday = new DevExpress.XtraEditors.LabelControl();
             this.btn_HalfHourAgo = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_SelDiseaseTemplate = new DevExpress.XtraEditors.SimpleButton();
             this.txt_IdentityCard = new DevExpress.XtraEditors.TextEdit();
             this.lbl_Age = new DevExpress.XtraEditors.LabelControl();
             this.txt_Age = new DevExpress.XtraEditors.TextEdit();
@@ -891,6 +892,15 @@ namespace HL_FristAidPlatform_Public
             this.txt_DiseaseRecord.Size = new System.Drawing.Size(771, 79);
             this.txt_DiseaseRecord.TabIndex = 28;
             // 
+            // btn_SelDiseaseTemplate
+            // 
+            this.btn_SelDiseaseTemplate.Location = new System.Drawing.Point(4, 58);
+            this.btn_SelDiseaseTemplate.Name = "btn_SelDiseaseTemplate";
+            this.btn_SelDiseaseTemplate.Size = new System.Drawing.Size(78, 22);
+            this.btn_SelDiseaseTemplate.TabIndex = 29;
+            this.btn_SelDiseaseTemplate.Text = "选择主诉模板";
+            this.btn_SelDiseaseTemplate.Click += new System.EventHandler(this.btn_SelDiseaseTemplate_Click);
+            // 
             // groupControl_BQMS
             // 
             this.groupControl_BQMS.Controls.Add(this.panel_BQMS_ZSJZZ);
@@ -906,6 +916,7 @@ namespace HL_FristAidPlatform_Public
             this.panel_BQMS_ZSJZZ.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.panel_BQMS_ZSJZZ.Controls.Add(this.txt_DiseaseRecord);
             this.panel_BQMS_ZSJZZ.Controls.Add(this.lbl_DiseaseRecord);
+            this.panel_BQMS_ZSJZZ.Controls.Add(this.btn_SelDiseaseTemplate);
             this.panel_BQMS_ZSJZZ.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_BQMS_ZSJZZ.Location = new System.Drawing.Point(2, 21);
             this.panel_BQMS_ZSJZZ.Name = "panel_BQMS_ZSJZZ";
@@ -1116,6 +1127,7 @@ namespace HL_FristAidPlatform_Public
         private DevExpress.XtraEditors.SimpleButton btn_ThreeHoursAgo;
         private DevExpress.XtraEditors.SimpleButton btn_AnHourAgo;
         private DevExpress.XtraEditors.SimpleButton btn_HalfHourAgo;
+        private DevExpress.XtraEditors.SimpleButton btn_SelDiseaseTemplate;
         private DevExpress.XtraEditors.ComboBoxEdit comboBox_Relationship;
         private DevExpress.XtraEditors.LabelControl lbl_Relationship;
         private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl;

@@ -138,7 +138,11 @@ app.Run();
         {
             var k = kv.Key.Equals("pGuid", ic) ? "PatientGuid" : t.Equals("T_Service_FollowUpTemplateChild", ic) && kv.Key.Equals("patientGuid", ic) ? "ParentGUID" : kv.Key;
             var v = kv.Value.ToString().Trim();
-            return v == "" || k.Equals("pageIndex", ic) || k.Equals("pageSize", ic) || (k.Equals("state", ic) && v == "-1")
+            if (v == "")
+            {
+                return !kv.Key.Equals("patientGuid", ic) && !kv.Key.Equals("pGuid", ic);
+            }
+            return k.Equals("pageIndex", ic) || k.Equals("pageSize", ic) || (k.Equals("state", ic) && v == "-1")
                 || !Cols(t).Contains(k, StringComparer.OrdinalIgnoreCase) || Eq(S(r, k), v);
         })).Select(r => Row(t, r)));
     }
