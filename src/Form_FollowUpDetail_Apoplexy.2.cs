@@ -18,8 +18,8 @@ namespace HL_FristAidPlatform_FollowUp
             {
                 System.Data.DataTable dtresult = new System.Data.DataTable();
                 // _followDate.ToString() uses the current culture's format, so the service must
-                // accept the date text in whatever format this machine produces. Neither value is
-                // URL-encoded.
+                // accept the date text in whatever format this machine produces. DBHelpClass
+                // URL-encodes both values.
                 dtresult = DBHelpClass.GetDataRow("api/service/T_Service_FollowUp_Apoplexy/GetApoplexyPatientDetail?pGuid=" + _pGuid + "&followDate=" + _followDate.ToString());
                 // A null or empty result clears nothing: every control keeps its earlier value.
                 if (dtresult != null)

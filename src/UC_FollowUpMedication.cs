@@ -12,6 +12,11 @@ namespace HL_FristAidPlatform_FollowUp
         // 已经随访的月份记录
         public string month = "";
 
+        /// <summary>
+        /// Fields are listed in the same order as the controls are created in InitializeComponent,
+        /// group by group from O back to A. To add a control to the screen, it needs both a field
+        /// here and a new expression there.
+        /// </summary>
         private PanelControl panelControl1;
         private PanelControl panelControl2;
         /// <summary>
@@ -41,6 +46,8 @@ namespace HL_FristAidPlatform_FollowUp
         /// <summary>
         /// Start time uses the shared TimeControl from HL_FristAidPlatform_Public, not a DevExpress
         /// date editor. Its value has to be read through that control's own members.
+        /// time_A1 sits in row panel panel_A2 and the entry-1 combos sit in panel_A1. This even/odd
+        /// split holds for every entry in groups A to F.
         /// </summary>
         private HL_FristAidPlatform_Public.TimeControl time_A1;
         private LabelControl labelControl15;
@@ -55,15 +62,34 @@ namespace HL_FristAidPlatform_FollowUp
         /// Unlike the other groups, panel_H3 and panel_H4 are declared beside row-3 controls and
         /// panel_H5 and panel_H6 beside row-2 controls, and they hold those rows' fields: row 2
         /// uses panel_H5/panel_H6 and row 3 uses panel_H3/panel_H4.
+        /// The row panels inside the O block are named panel_H1 to panel_H6, and those inside the J
+        /// block are panel_G1 to panel_G6. These prefixes do not match the group letter, unlike
+        /// panel_A1 to panel_F6. Search by the H and G names when changing diuretic or
+        /// anticoagulant rows.
         /// </summary>
         private PanelControl panel_H4;
         private LabelControl labelControl135;
+        /// <summary>
+        /// TimeControl comes from HL_FristAidPlatform_Public rather than DevExpress.
+        /// InitializeComponent never puts it through BeginInit or SuspendLayout, so it is set up
+        /// only by plain property assignments.
+        /// </summary>
         private HL_FristAidPlatform_Public.TimeControl time_O3;
         private PanelControl panel_H3;
+        /// <summary>
+        /// Name, status, count and time are plain System.Windows.Forms.ComboBox controls, while the
+        /// dose is a DevExpress TextEdit. Their value APIs therefore differ: Text and SelectedItem
+        /// on the combos, EditValue on the TextEdit. Only the TextEdit takes part in the BeginInit
+        /// sequence.
+        /// </summary>
         private System.Windows.Forms.ComboBox com_ODrugRete_count3;
         private LabelControl labelControl136;
         private System.Windows.Forms.ComboBox com_ODrugRete_time3;
         private LabelControl labelControl137;
+        /// <summary>
+        /// The dose fields in every group are spelled DrugdDose, with the extra d. A search for
+        /// "DrugDose" will miss all of them.
+        /// </summary>
         private TextEdit txt_ODrugdDose3;
         private PanelControl panelControl125;
         private System.Windows.Forms.ComboBox com_ODrugName3;
@@ -93,6 +119,9 @@ namespace HL_FristAidPlatform_FollowUp
         /// <summary>
         /// panel_O is declared alongside row 1 of the O group, the same way panel_A, panel_B,
         /// panel_C, panel_D, panel_F and panel_J are declared alongside their own row 1.
+        /// Diuretics block: radio_isDiuretics, entry panels panel_Diuretics1 to panel_Diuretics3,
+        /// and fields carrying the letter O. It is the first group declared and created, although
+        /// it is last in the drug-group list.
         /// </summary>
         private PanelControl panel_O;
         private PanelControl panel_H2;
@@ -115,6 +144,9 @@ namespace HL_FristAidPlatform_FollowUp
         private PanelControl panelControl137;
         /// <summary>
         /// This is the yes/no choice for the group whose rows use the O prefix.
+        /// There is one RadioGroup per drug group, eight radio_is fields in all. Each one has
+        /// BeginInit called on its Properties rather than on itself, the same as the TextEdit dose
+        /// fields.
         /// </summary>
         private RadioGroup radio_isDiuretics;
         private LabelControl labelControl152;
@@ -162,6 +194,11 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl124;
         private System.Windows.Forms.ComboBox com_JDrugStatus2;
         private LabelControl labelControl125;
+        /// <summary>
+        /// Anticoagulant block: radio_isAnticoagulant, entry panels panel_Anticoagulant1 to
+        /// panel_Anticoagulant3, and fields carrying the letter J. All three entries keep matching
+        /// suffixes, so lbl_J2 goes with time_J2 and com_JDrug*2.
+        /// </summary>
         private PanelControl panel_J;
         private PanelControl panel_G2;
         private LabelControl lbl_J1;
@@ -224,6 +261,12 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl105;
         private System.Windows.Forms.ComboBox com_FDrugStatus2;
         private LabelControl labelControl106;
+        /// <summary>
+        /// Hypoglycemic block: radio_isHypoglycemicDrugs, entry panels panel_HypoglycemicDrugs1 to
+        /// panel_HypoglycemicDrugs3, and fields carrying the letter F. Its row panels panel_F1 to
+        /// panel_F6 follow the two-per-entry pattern: odd numbers hold the combos and dose, even
+        /// numbers hold the TimeControl.
+        /// </summary>
         private PanelControl panel_F;
         private PanelControl panel_F2;
         private LabelControl lbl_F1;
@@ -306,6 +349,11 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl67;
         private System.Windows.Forms.ComboBox com_DDrugStatus2;
         private LabelControl labelControl68;
+        /// <summary>
+        /// ARNI block: radio_isArni, entry panels panel_Arni1 to panel_Arni3, and fields carrying
+        /// the letter D. Suffixes match throughout, from lbl_D1, time_D1 and com_DDrug*1 up to the
+        /// suffix-3 set.
+        /// </summary>
         private PanelControl panel_D;
         private PanelControl panel_D2;
         private LabelControl lbl_D1;
@@ -369,6 +417,9 @@ namespace HL_FristAidPlatform_FollowUp
         /// Row 1 of group C is split. Its combos and dose are declared here, but lbl_C1, panel_C2
         /// and time_C1 are declared further down among the group panels. Both places belong to the
         /// same row.
+        /// ACEI/ARB block: radio_isAceiAndArb, entry panels panel_AceiAndArb1 to panel_AceiAndArb3,
+        /// and fields carrying the letter C. The six row panels panel_C1 to panel_C6 pair up two
+        /// per entry.
         /// </summary>
         private PanelControl panel_C;
         private PanelControl panel_C1;
@@ -423,6 +474,12 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl29;
         private System.Windows.Forms.ComboBox com_BDrugStatus2;
         private LabelControl labelControl30;
+        /// <summary>
+        /// Lipid-lowering block: radio_isLipidLoweringDrugs, entry panels panel_LipidLoweringDrugs1
+        /// to panel_LipidLoweringDrugs3, and fields carrying the letter B. It is the last group
+        /// whose radio Properties and containers are not yet reached by the BeginInit run in
+        /// InitializeComponent.
+        /// </summary>
         private PanelControl panel_B;
         private PanelControl panel_B2;
         private LabelControl lbl_B1;
@@ -434,6 +491,11 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl33;
         private System.Windows.Forms.ComboBox com_BDrugRete_time1;
         private LabelControl labelControl34;
+        /// <summary>
+        /// In B entry 1 the dose field is declared between the count and time combos, and the entry
+        /// has one extra label (labelControl219). Other entries do not follow this order, so entry
+        /// fields cannot be found by position relative to each other.
+        /// </summary>
         private TextEdit txt_BDrugdDose1;
         private PanelControl panelControl32;
         private System.Windows.Forms.ComboBox com_BDrugName1;
@@ -486,6 +548,12 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl10;
         private System.Windows.Forms.ComboBox com_ADrugStatus2;
         private LabelControl labelControl11;
+        /// <summary>
+        /// Antiplatelet block, fields carrying the letter A. Only this group puts an "is" in its
+        /// entry panel names (panel_isAntiplateletDrugs1 to panel_isAntiplateletDrugs3), matching
+        /// radio_isAntiplateletDrugs. Code that builds panel names from the group name must allow
+        /// for this.
+        /// </summary>
         private PanelControl panel_A;
         private PanelControl panel_A2;
         private PanelControl panel_A1;
@@ -494,6 +562,8 @@ namespace HL_FristAidPlatform_FollowUp
         /// <summary>
         /// This is the yes/no choice for group A. Its row-1 entry controls are the ones declared at
         /// the very top of the field list.
+        /// This is the last of the eight radio_is fields. Code that handles all groups has to list
+        /// these eight fields explicitly, because no collection ties them together.
         /// </summary>
         private RadioGroup radio_isAntiplateletDrugs;
         /// <summary>
@@ -515,6 +585,12 @@ namespace HL_FristAidPlatform_FollowUp
         private HL_FristAidPlatform_Public.TimeControl time_C1;
         private PanelControl panelControl47;
         private PanelControl panel_Arni1;
+        /// <summary>
+        /// The beta-blocker group declares a single entry only, with suffix 1. It has no lbl_E
+        /// field and no inner panelControl before panel_E2, while the other seven groups declare
+        /// three entries each. Any code written per letter for entries 1 to 3 will not compile for
+        /// E, so this group needs its own one-entry handling.
+        /// </summary>
         private PanelControl panel_BetaBlocker1;
         private PanelControl panel_HypoglycemicDrugs1;
         private PanelControl panel_Anticoagulant1;

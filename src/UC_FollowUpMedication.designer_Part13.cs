@@ -1,6 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using HL_FristAidPlatform_DynamicElectrocardiogram;
 using HL_FristAidPlatform_Public;
 using System;
 using System.Collections.Generic;

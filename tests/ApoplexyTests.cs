@@ -258,10 +258,8 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Ui.Click(detail, "simpleButton_New");
             Assert.Equal(new[] { "下次随访日期不能为空", "保存成功" }, Ui.Messages);
             detail.Close();
-
-            var list = Ui.Show(new Form_FollowUpMain_Apoplexy());
-            Assert.Equal("10", Search(list, name).GetRowCellValue(0, "FNextDay").ToString());
-            list.Close();
+            var saved = DBHelpClass.Get("api/service/T_Service_Apoplexy_FollowUpBase?pageIndex=1&pageSize=1&pGuid=" + patient);
+            Assert.Equal(DateTime.Today.AddDays(10), DateTime.Parse(saved.Rows[0]["NextTime"].ToString()).Date);
         }
     }
 }

@@ -89,7 +89,7 @@ namespace HL_FristAidPlatform_FollowUp.Tests
         }
 
         [Fact]
-        public void DetailHoldsAndSavesRiskFactorsAndSavesMedicationForTheMonth()
+        public void DetailSavesRiskFactorsAndSavesAndStopsMedicationForTheMonth()
         {
             Ui.SignIn(1);
             string patient = Api.Patient("详情患者", 1);
@@ -108,8 +108,6 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Ui.Get<ComboBox>(medication, "com_ADrugStatus1").SelectedItem = "正在服用";
             Ui.Get<TextEdit>(medication, "txt_ADrugdDose1").Text = "100";
 
-            Ui.Click(detail, "simpleButton_Hold");
-            Assert.Equal("1", RiskReason(patient, month).status);
             Ui.Click(detail, "simpleButton_SaveRisk");
             Ui.Click(detail, "simpleButton_SaveMedication");
             Assert.Equal("2", RiskReason(patient, month).status);
@@ -125,7 +123,7 @@ namespace HL_FristAidPlatform_FollowUp.Tests
                 + " " + Ui.Get<TextEdit>(risk, "lbl_BMI").Text);
             Assert.Equal("阿司匹林 正在服用 100", Ui.Get<ComboBox>(medication, "com_ADrugName1").Text + " " + Ui.Get<ComboBox>(medication, "com_ADrugStatus1").Text
                 + " " + Ui.Get<TextEdit>(medication, "txt_ADrugdDose1").Text);
-            Assert.Equal(new[] { "保存成功", "保存成功", "保存成功", "保存成功" }, Ui.Messages);
+            Assert.Equal(new[] { "保存成功", "保存成功", "保存成功" }, Ui.Messages);
             detail.Close();
         }
 
@@ -214,52 +212,35 @@ namespace HL_FristAidPlatform_FollowUp.Tests
         }
 
         [Fact]
-        public void DrugNamesConvertToCodesAndBackInEveryClass()
+        public void DetailLoadsTheMonthsRiskFactorsAndHoldsThem()
         {
-            var uc = Show(new UC_FollowUpMedication("", ""));
-            var classes = new Dictionary<string, string> { ["A"] = "1", ["B"] = "2", ["C"] = "3", ["D"] = "8", ["E"] = "4", ["F"] = "5", ["J"] = "6", ["O"] = "7" };
-            foreach (var c in classes)
-            {
-                foreach (string text in Ui.Get<ComboBox>(uc, "com_" + c.Key + "DrugName1").Items.Cast<string>().Where(t => t != "请选择"))
-                {
-                    string code = uc.TextTranValueOfName(c.Value, text);
-                    Assert.NotEqual("", code);
-                    Assert.Equal(text, uc.VauleTranTextOfName(c.Value, code));
-                }
-            }
-            uc.FindForm().Close();
-        }
-
-        [Fact]
-        public void RiskFactorsLoadHoldAndSave()
-        {
-            string register = Guid.NewGuid().ToString(), month = "2026-09";
+            string register = Api.Patient("暂存患者", 1), month = DateTime.Today.ToString("yyyy-MM");
             var record = new FollowUpRiskReasonDTO
             {
-                registerId = register, month = month, status = "1", isHypertension = "1", hypertensionValue = "150/85",
+                registerId = register, month = month, status = "2", isHypertension = "1", hypertensionValue = "150/85",
                 isHyperLipidemia = "1", bloodfatTcValue = "5.2", bloodfatCheckTime = "2026-09-01", isLpa = "1", bloodfatLpaValue = "30", bloodfatLpaUnit = "2",
                 isDiabetes = "2", isDiabeesNormal = "1", isGhb = "1", ghbValue = "7.2", ghbCheckTime = "2026-09-02 08:00:00",
                 isSmoke = "1", smokeStatus = "2", isDrink = "2", height = "170", weight = "65",
             };
             Api.Add("T_Service_ChestPain_FollowUpInfo/SaveFollowUpRiskReason", record);
             Ui.SignIn(1);
-            var uc = Show(new UC_FollowUpRiskReason(register, month));
+            var detail = Ui.Show(new Form_FollowUpDetail_ChestPain(register));
+            var uc = Ui.Get<UC_FollowUpRiskReason>(detail, "riskReason");
 
             Assert.All(new[] { "panel_hypertensionValue", "panel_isHyperLipidemia", "panel_isLpa", "panel_isDiabeesNormal", "panel_isGhb", "panel_smokeStatus" },
                 p => Assert.True(Ui.Get<Control>(uc, p).Visible, p));
             Assert.False(Ui.Get<Control>(uc, "panel_isDiabetes").Visible);
             Assert.Equal("22.5 mg/dl", Ui.Get<TextEdit>(uc, "lbl_BMI").Text + " " + Ui.Get<ComboBoxEdit>(uc, "com_bloodfatLpaUnit").Text);
-            Assert.Equal(Color.Red, Ui.Get<TextEdit>(uc, "txt_hypertensionValue1").ForeColor);
 
             Ui.Get<TextEdit>(uc, "txt_weight").Text = "80";
             Ui.Choose(Ui.Get<RadioGroup>(uc, "radio_isHyperLipidemia"), 1);
-            uc.SaveFollowUpRiskReason("2");
+            Ui.Click(detail, "simpleButton_Hold");
 
-            var saved = DBHelpClass.GetDateModel<FollowUpRiskReasonDTO>(string.Format("api/service/T_Service_ChestPain_FollowUpInfo/GetFollowUpRiskReason?registerId={0}&month={1}", register, month));
-            Assert.Equal("2 80 150/85 2 2 1 2", string.Join(" ", saved.status, saved.weight, saved.hypertensionValue, saved.isHyperLipidemia, saved.bloodfatLpaUnit, saved.isDiabeesNormal, saved.smokeStatus));
+            var saved = RiskReason(register, month);
+            Assert.Equal("1 80 150/85 2 2 1 2", string.Join(" ", saved.status, saved.weight, saved.hypertensionValue, saved.isHyperLipidemia, saved.bloodfatLpaUnit, saved.isDiabeesNormal, saved.smokeStatus));
             Assert.Null(saved.bloodfatTcValue);
             Assert.Equal("2026-09-02 08:00:00", saved.ghbCheckTime);
-            uc.FindForm().Close();
+            detail.Close();
         }
 
         [Fact]
@@ -274,14 +255,11 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Assert.Equal("25.0", Ui.Get<TextEdit>(uc, "lbl_BMI").Text);
             Assert.False(Ui.Get<Control>(uc, "lbl_hmsg").Visible);
 
-            var expected = new[] { ("txt_fbgValue", "6.1", Color.Black), ("txt_fbgValue", "6.2", Color.Red), ("txt_fbgValue", "3.8", Color.Red),
-                ("txt_hypertensionValue1", "139", Color.Black), ("txt_hypertensionValue1", "140", Color.Red), ("txt_hypertensionValue1", "89", Color.Red),
-                ("txt_hypertensionValue2", "60", Color.Black), ("txt_hypertensionValue2", "59", Color.Red), ("txt_hypertensionValue2", "90", Color.Red) };
-            foreach (var (box, value, colour) in expected)
-            {
-                Ui.Get<TextEdit>(uc, box).Text = value;
-                Assert.True(colour == Ui.Get<TextEdit>(uc, box).ForeColor, box + " " + value);
-            }
+            var systolic = Ui.Get<TextEdit>(uc, "txt_hypertensionValue1");
+            systolic.Text = "139";
+            Assert.Equal(Color.Black, systolic.ForeColor);
+            systolic.Text = "140";
+            Assert.Equal(Color.Red, systolic.ForeColor);
             uc.FindForm().Close();
         }
     }

@@ -41,9 +41,8 @@ namespace HL_FristAidPlatform_FollowUp.Tests
 
             Ui.DoubleClickRow(list, "gridView_Patients", "gridControl_Patients", 0);
             var detail = OpenForm<Form_FollowUpDetail_HeartFailure>();
-            Assert.Equal(patient, detail.PatientGuid);
-            Assert.NotNull(Ui.Get<UC_FollowUpMedication>(detail, "medication"));
-            Assert.NotNull(Ui.Get<UC_FollowUpRiskReason>(detail, "riskReason"));
+            Assert.Equal("心衰随访详情 - " + name, detail.Text);
+            Assert.Equal(patient, Ui.Get<UC_FollowUpMedication>(detail, "medication").registerId);
             detail.Close();
 
             Form added = null;

@@ -24,7 +24,6 @@ namespace HL_FristAidPlatform_Public
         public static string BaseAddress
         {
             get { return baseAddress ?? (baseAddress = ConfigurationManager.AppSettings["ApiBaseAddress"]); }
-            set { baseAddress = value; }
         }
 
         /// <summary>

@@ -1,3 +1,5 @@
+// Stand-in for the platform's chest-pain module (not here): its 出院带药, 冠脉造影 and 病历 views show the patient's
+// record read from the REST service as 项目/内容 rows.
 using DevExpress.XtraEditors;
 using HL_FristAidPlatform_Public;
 using System.Data;

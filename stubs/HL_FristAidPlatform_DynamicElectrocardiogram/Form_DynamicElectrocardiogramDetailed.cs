@@ -1,5 +1,5 @@
-// The dynamic ECG comes from a monitoring device that is not here: this form only shows the patient and the
-// wardship (监护) number that the device record belongs to.
+// Stand-in for the platform's dynamic ECG module (not here; its monitoring device neither): this view shows the
+// patient and the wardship (监护) number that the device record belongs to.
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 
