@@ -136,7 +136,8 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Ui.Show(new Form_FollowUpDetail_ChestPain(second)).Close();
             Ui.Choose(Ui.Get<RadioGroup>(Ui.Get<UC_FollowUpMedication>(detail, "medication"), "radio_isAntiplateletDrugs"), 1);
             Ui.Click(detail, "simpleButton_SaveMedication");
-            Assert.Equal(first + " " + month + " 1", string.Join(" ", Medication(first, month).registerId, Medication(first, month).month, Medication(first, month).isAntiplateletDrugs));
+            var saved = Medication(first, month);
+            Assert.Equal(first + " " + month + " 1", string.Join(" ", saved.registerId, saved.month, saved.isAntiplateletDrugs));
             Assert.Null(Medication(second, month));
             detail.Close();
         }
