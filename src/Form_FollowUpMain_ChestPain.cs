@@ -36,11 +36,11 @@ namespace HL_FristAidPlatform_FollowUp
         }
         private void userControlForPage_myPagerEvents(int curPage, int pageSize)
         {
-            this.userControlForPage.myPagerEvents += new HL_FristAidPlatform_Public.UserControlForPage.MyPagerEvents(this.MyPagerEvents);
+            MyPagerEvents(curPage, pageSize);
         }
         void MyPagerEvents(Int32 curPage, Int32 pageSize)
         {
-            // The page and size are kept so that later searches and date buttons reuse them.
+            // The page and size are kept so that the date buttons reuse them and searches the size.
             this.curPage = curPage;
             this.pageSize = pageSize;
             FillGridListCtrlQuery(curPage);
@@ -51,7 +51,8 @@ namespace HL_FristAidPlatform_FollowUp
         #endregion
         private void simpleButton_Search_Click(object sender, EventArgs e)
         {
-            // A search reloads the current page, not page 1.
+            // A search starts again from page 1.
+            curPage = 1;
             FillGridListCtrlQuery(curPage);
         }
 
