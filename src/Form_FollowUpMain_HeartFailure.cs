@@ -38,8 +38,8 @@ namespace HL_FristAidPlatform_FollowUp
         /// </summary>
         private void MyPagerEvents(int curPage, int pageSize)
         {
-            // The page and size are kept in fields so that Search and the date-range buttons
-            // reload the same page with the same size.
+            // The page and size are kept in fields so that the date-range buttons reload the
+            // same page with the same size.
             this.curPage = curPage;
             this.pageSize = pageSize;
             FillGridListCtrlQuery(curPage);
@@ -101,7 +101,8 @@ namespace HL_FristAidPlatform_FollowUp
 
         private void simpleButton_Search_Click(object sender, EventArgs e)
         {
-            // Uses the current page rather than resetting to page 1.
+            // A new search starts again from page 1.
+            curPage = 1;
             FillGridListCtrlQuery(curPage);
         }
 
@@ -109,10 +110,10 @@ namespace HL_FristAidPlatform_FollowUp
         {
             // Subtracting Day - 1 days gives the 1st of the month; on the 15th that is
             // AddDays(-14). The end is the 1st of next month minus one second, i.e. the last day
-            // of this month. ToShortDateString drops any time part, so neither value carries a
-            // time.
+            // of this month. ToShortDateString drops any time part, so the end has the time of
+            // day appended.
             dateEdit_Start.TimeValue = System.DateTime.Now.AddDays(1 - System.DateTime.Now.Day).Date.ToShortDateString();
-            dateEdit_End.TimeValue = System.DateTime.Now.AddDays(1 - System.DateTime.Now.Day).Date.AddMonths(1).AddSeconds(-1).ToShortDateString();
+            dateEdit_End.TimeValue = System.DateTime.Now.AddDays(1 - System.DateTime.Now.Day).Date.AddMonths(1).AddSeconds(-1).ToShortDateString() + " 23:59:59";
 
             FillGridListCtrlQuery(curPage);
         }
@@ -199,9 +200,9 @@ namespace HL_FristAidPlatform_FollowUp
                 string date = Convert.ToString(e.CellValue);
                 if (!string.IsNullOrEmpty(date))
                 {
-                    // A date that does not parse throws here. Red marks a date whose day of the
-                    // month equals today's. An empty date is shown in green.
-                    if (System.DateTime.Now.Day == Convert.ToDateTime(date).Day)
+                    // A date that does not parse throws here. Red marks a date that is today.
+                    // An empty date is shown in green.
+                    if (System.DateTime.Now.Date == Convert.ToDateTime(date).Date)
                     {
                         e.Appearance.BackColor = Color.Red;
                         e.Appearance.BackColor2 = Color.FromArgb(255, 255, 255);
