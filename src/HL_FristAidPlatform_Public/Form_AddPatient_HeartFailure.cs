@@ -437,9 +437,9 @@ namespace HL_FristAidPlatform_Public
 
                     // A null column becomes "-1", which the cascade handlers treat the same as no
                     // selection and do not reload children for.
-                    lookUp_Province.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Province"], "-1");
-                    lookUp_City.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["City"], "-1");
-                    lookUp_Area.EditValue = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Area"], "-1");
+                    lookUp_Province.EditValue = lookUp_Province.Properties.GetKeyValueByDisplayText(PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Province"], "")) ?? "-1";
+                    lookUp_City.EditValue = lookUp_City.Properties.GetKeyValueByDisplayText(PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["City"], "")) ?? "-1";
+                    lookUp_Area.EditValue = lookUp_Area.Properties.GetKeyValueByDisplayText(PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Area"], "")) ?? "-1";
                     txt_Address.Text = Cur_FirstAIDInfoDT.Rows[0]["Attack_Address"].ToString();
                     comboBox_Consciousness_Type.SelectedIndex = PublicClass.ToInt32(Cur_FirstAIDInfoDT.Rows[0]["Consciousness_Type"], 0);
                     txt_Respiration_Rate.Text = PublicClass.ToString(Cur_FirstAIDInfoDT.Rows[0]["Respiration_Rate"], "");
@@ -811,10 +811,11 @@ namespace HL_FristAidPlatform_Public
 
                 //默认生成随访任务
                 var followup = DBHelpClass.Get(string.Format("api/service/T_Service_FollowUpTemplate?pageIndex={0}&pageSize={1}", 1, 100));
-                // The follow-up schedule is built before responses.Success is checked, so visits
-                // are posted for Cur_PatientGuid whatever the patient save returned. Only
+                // The follow-up schedule is posted for Cur_PatientGuid only when a new patient
+                // was saved successfully. Only
                 // templates whose Type matches 心衰中心患者随访 after trimming are used, and only the
                 // first page of 100 templates is read.
+                if (responses.Success && ID <= 0)
                 foreach (DataRow item in followup.Rows)
                 {
                     if (item["Type"].ToString().Trim() == "心衰中心患者随访")
@@ -1176,7 +1177,7 @@ namespace HL_FristAidPlatform_Public
                 PublicClassForDataBase.UpdateTime_ChestPain(Cur_PatientGuid, time_Attack_Time.TimeValue, PublicClassForDataBase.Config1001);
 
                 // The display text of the region lookups is stored, not their codes.
-                // BindChestPainInfo puts these stored values back into EditValue.
+                // BindChestPainInfo maps these stored texts back to their codes for EditValue.
                 T_Service_ChestPain_FirstAIDInfoDTO.Province = lookUp_Province.Text ?? "";
                 T_Service_ChestPain_FirstAIDInfoDTO.City = lookUp_City.Text ?? "";
                 T_Service_ChestPain_FirstAIDInfoDTO.Area = lookUp_Area.Text ?? "";
@@ -1534,6 +1535,7 @@ namespace HL_FristAidPlatform_Public
         {
             // On leaving the note box, its text is stored as a suggestion and the autocomplete
             // source is rebuilt.
+            txt_Note.Leave -= new EventHandler(textBox_TextChanged);
             txt_Note.Leave += new EventHandler(textBox_TextChanged);
             remind.InitAutoCompleteCustomSource(txt_Note);
         }
@@ -1544,8 +1546,7 @@ namespace HL_FristAidPlatform_Public
             if (text != "")
             {
                 remind.Remind(text);
-                // This registers the Leave handler again, so every save of a hint adds one more
-                // subscription.
+                // This rebuilds the hint source; the Leave handler stays registered only once.
                 InitTextBoxRemind();
             }
         }

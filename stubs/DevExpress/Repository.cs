@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -98,6 +99,25 @@ namespace DevExpress.XtraEditors.Repository
         {
             get { return nullText; }
             set { nullText = value; Changed?.Invoke(); }
+        }
+
+        /// <summary>The ValueMember of the first row whose DisplayMember is the text; null when none is.</summary>
+        public object GetKeyValueByDisplayText(string displayText)
+        {
+            DataTable table = dataSource as DataTable;
+            if (table == null || valueMember == null || displayMember == null
+                || !table.Columns.Contains(valueMember) || !table.Columns.Contains(displayMember))
+            {
+                return null;
+            }
+            foreach (DataRow row in table.Rows)
+            {
+                if (Convert.ToString(row[displayMember]) == displayText)
+                {
+                    return row[valueMember];
+                }
+            }
+            return null;
         }
     }
 
