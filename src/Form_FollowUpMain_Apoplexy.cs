@@ -38,9 +38,8 @@ namespace HL_FristAidPlatform_FollowUp
         /// <param name="pageSize">每页数量</param>
         private void MyPagerEvents(int curPage, int pageSize)
         {
-            // The page and size from the pager are stored first, so the date buttons and search,
-            // which pass curPage, reload the page the user last chose instead of going back to
-            // page 1.
+            // The page and size from the pager are stored first, so the date buttons, which pass
+            // curPage, reload the page the user last chose instead of going back to page 1.
             this.curPage = curPage;
             this.pageSize = pageSize;
             FillGridListCtrlQuery(curPage);
@@ -282,9 +281,8 @@ namespace HL_FristAidPlatform_FollowUp
                 string strValue = Convert.ToString(e.CellValue);
                 if (!String.IsNullOrEmpty(strValue))
                 {
-                    // Only the day of the month is compared, so a follow-up on the 5th turns red
-                    // on the 5th of every month, whatever its month or year.
-                    if (DateTime.Now.Day == Convert.ToDateTime(strValue).Day)
+                    // Only a follow-up date that is today turns red.
+                    if (DateTime.Now.Date == Convert.ToDateTime(strValue).Date)
                     {
                         e.Appearance.BackColor = Color.Red;
                         e.Appearance.BackColor2 = Color.FromArgb(255, 255, 255);
@@ -454,6 +452,7 @@ namespace HL_FristAidPlatform_FollowUp
         #region 查询
         private void simpleButton_Search_Click(object sender, EventArgs e)
         {
+            curPage = 1;
             FillGridListCtrlQuery(curPage);
         }
         #endregion
