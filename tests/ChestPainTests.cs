@@ -62,6 +62,10 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Assert.Equal(new[] { Day(-20), Day(-3) }, Shown(list, patient));
             Ui.Page(Ui.Get<Control>(list, "userControlForPage"), 2, "下一页");
             Assert.Equal(new[] { Day(0) }, Shown(list, patient));
+            // A narrower search from page 2 starts again on page 1.
+            Ui.Get<TimeControl>(list, "dateEdit_Start").TimeValue = DateTime.Today.AddDays(-25).ToString("yyyy-MM-dd");
+            Ui.Click(list, "simpleButton_Search");
+            Assert.Equal(new[] { Day(-20), Day(-3) }, Shown(list, patient));
             list.Close();
         }
 
@@ -205,7 +209,7 @@ namespace HL_FristAidPlatform_FollowUp.Tests
 
             var saved = DBHelpClass.GetDateModel<FollowUpMedicationDTO>(string.Format("api/service/T_Service_ChestPain_FollowUpInfo/GetFollowUpMedication?registerId={0}&month={1}", register, month));
             Assert.Equal("2 0 0", saved.status + " " + saved.isLipidLoweringDrugs + " " + saved.lipidLoweringDrugsList.Count);
-            Assert.Equal(new[] { "1:1:100" }, saved.antiplateletDrugsList.Select(d => d.name + ":" + d.status + ":" + d.dose));
+            Assert.Equal(new[] { "1:1:100:1:2" }, saved.antiplateletDrugsList.Select(d => d.name + ":" + d.status + ":" + d.dose + ":" + d.rete_time + ":" + d.rete_count));
             Assert.Equal(new[] { "1:1:20:", "2:2::2026-10-05", "1:1:40:" }, saved.diureticsList.Select(d => d.name + ":" + d.status + ":" + d.dose + ":" + d.stop_medication_date));
             Assert.Equal(new[] { "1", "1", "1", "1", "1", "1" }, new[] { saved.isAceiAndArb, saved.isArni, saved.isBetaBlocker, saved.isHypoglycemicDrugs, saved.isAnticoagulant, saved.isDiuretics });
             Assert.Equal("2026-10-02", saved.anticoagulantList[0].stop_medication_date);

@@ -38,6 +38,11 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             GridView view = Ui.Get<GridView>(list, "gridView_Patients");
             Assert.Equal(1, view.DataRowCount);
             Assert.Equal(DateTime.Today, DateTime.Parse(view.GetRowCellValue(0, "FollowUpDate").ToString()));
+            // Only today's date is red, not the same day of last month.
+            Api.Add("T_Service_FollowUp_ChestPain", new { PatientGuid = patient, FollowUpDate = DateTime.Today.AddMonths(-1).ToString("yyyy-MM-dd"), FollowUpStatus = "0" });
+            Ui.Click(list, "simpleButton_all");
+            DataGridView table = (DataGridView)Ui.Get<Control>(list, "gridControl_Patients").Controls[0];
+            Assert.Equal(new[] { System.Drawing.Color.Green, System.Drawing.Color.Red }, Enumerable.Range(0, 2).Select(i => Ui.Cell(table, i, "FollowUpDate").Item2));
 
             Ui.DoubleClickRow(list, "gridView_Patients", "gridControl_Patients", 0);
             var detail = OpenForm<Form_FollowUpDetail_HeartFailure>();
