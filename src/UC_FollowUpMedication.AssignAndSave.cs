@@ -102,7 +102,7 @@ namespace HL_FristAidPlatform_FollowUp
                     // dose typed still goes out, with its name and status converted from empty
                     // text.
                     if (!(string.IsNullOrEmpty(com_ADrugName1.Text) && string.IsNullOrEmpty(com_ADrugStatus1.Text)
-                        && string.IsNullOrEmpty(com_ADrugRete_time1.Text) && string.IsNullOrEmpty(com_ADrugRete_count1.Text))
+                        && string.IsNullOrEmpty(com_ADrugRete_count1.Text) && string.IsNullOrEmpty(com_ADrugRete_time1.Text))
                         || !string.IsNullOrEmpty(txt_ADrugdDose1.Text))
                     {
                         FollowUpMedicationInfoDTO dto1 = new FollowUpMedicationInfoDTO();
@@ -110,19 +110,19 @@ namespace HL_FristAidPlatform_FollowUp
                         // The frequency and dose fields are filled only while panel_A1 is visible,
                         // and the stop date only while panel_A2 is visible. A row can therefore
                         // reach the server with those fields never assigned here.
-                        if (panel_A1.Visible) GrabMedicationTwo(dto1, com_ADrugRete_time1, com_ADrugRete_count1, txt_ADrugdDose1);
+                        if (panel_A1.Visible) GrabMedicationTwo(dto1, com_ADrugRete_count1, com_ADrugRete_time1, txt_ADrugdDose1);
                         if (panel_A2.Visible) GrabMedicationThress(dto1, time_A1);
                         dto.antiplateletDrugsList.Add(dto1);
                     }
                     if (panel_isAntiplateletDrugs2.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_ADrugName2.Text) && string.IsNullOrEmpty(com_ADrugStatus2.Text)
-                        && string.IsNullOrEmpty(com_ADrugRete_time2.Text) && string.IsNullOrEmpty(com_ADrugRete_count2.Text))
+                        && string.IsNullOrEmpty(com_ADrugRete_count2.Text) && string.IsNullOrEmpty(com_ADrugRete_time2.Text))
                         || !string.IsNullOrEmpty(txt_ADrugdDose2.Text))
                         {
                             FollowUpMedicationInfoDTO dto2 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto2, "1", com_ADrugName2, com_ADrugStatus2);
-                            if (panel_A3.Visible) GrabMedicationTwo(dto2, com_ADrugRete_time2, com_ADrugRete_count2, txt_ADrugdDose2);
+                            if (panel_A3.Visible) GrabMedicationTwo(dto2, com_ADrugRete_count2, com_ADrugRete_time2, txt_ADrugdDose2);
                             if (panel_A4.Visible) GrabMedicationThress(dto2, time_A2);
                             dto.antiplateletDrugsList.Add(dto2);
                         }
@@ -130,12 +130,12 @@ namespace HL_FristAidPlatform_FollowUp
                     if (panel_isAntiplateletDrugs3.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_ADrugName3.Text) && string.IsNullOrEmpty(com_ADrugStatus3.Text)
-                        && string.IsNullOrEmpty(com_ADrugRete_time3.Text) && string.IsNullOrEmpty(com_ADrugRete_count3.Text))
+                        && string.IsNullOrEmpty(com_ADrugRete_count3.Text) && string.IsNullOrEmpty(com_ADrugRete_time3.Text))
                         || !string.IsNullOrEmpty(txt_ADrugdDose3.Text))
                         {
                             FollowUpMedicationInfoDTO dto3 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto3, "1", com_ADrugName3, com_ADrugStatus3);
-                            if (panel_A5.Visible) GrabMedicationTwo(dto3, com_ADrugRete_time3, com_ADrugRete_count3, txt_ADrugdDose3);
+                            if (panel_A5.Visible) GrabMedicationTwo(dto3, com_ADrugRete_count3, com_ADrugRete_time3, txt_ADrugdDose3);
                             if (panel_A6.Visible) GrabMedicationThress(dto3, time_A3);
                             dto.antiplateletDrugsList.Add(dto3);
                         }
@@ -148,24 +148,24 @@ namespace HL_FristAidPlatform_FollowUp
                 if (panel_B.Visible)
                 {
                     if (!(string.IsNullOrEmpty(com_BDrugName1.Text) && string.IsNullOrEmpty(com_BDrugStatus1.Text)
-                        && string.IsNullOrEmpty(com_BDrugRete_time1.Text) && string.IsNullOrEmpty(com_BDrugRete_count1.Text))
+                        && string.IsNullOrEmpty(com_BDrugRete_count1.Text) && string.IsNullOrEmpty(com_BDrugRete_time1.Text))
                         || !string.IsNullOrEmpty(txt_BDrugdDose1.Text))
                     {
                         FollowUpMedicationInfoDTO dto1 = new FollowUpMedicationInfoDTO();
                         GrabMedicationOne(dto1, "2", com_BDrugName1, com_BDrugStatus1);
-                        if (panel_B1.Visible) GrabMedicationTwo(dto1, com_BDrugRete_time1, com_BDrugRete_count1, txt_BDrugdDose1);
+                        if (panel_B1.Visible) GrabMedicationTwo(dto1, com_BDrugRete_count1, com_BDrugRete_time1, txt_BDrugdDose1);
                         if (panel_B2.Visible) GrabMedicationThress(dto1, time_B1);
                         dto.lipidLoweringDrugsList.Add(dto1);
                     }
                     if (panel_LipidLoweringDrugs2.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_BDrugName2.Text) && string.IsNullOrEmpty(com_BDrugStatus2.Text)
-                        && string.IsNullOrEmpty(com_BDrugRete_time2.Text) && string.IsNullOrEmpty(com_BDrugRete_count2.Text))
+                        && string.IsNullOrEmpty(com_BDrugRete_count2.Text) && string.IsNullOrEmpty(com_BDrugRete_time2.Text))
                         || !string.IsNullOrEmpty(txt_BDrugdDose2.Text))
                         {
                             FollowUpMedicationInfoDTO dto2 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto2, "2", com_BDrugName2, com_BDrugStatus2);
-                            if (panel_B3.Visible) GrabMedicationTwo(dto2, com_BDrugRete_time2, com_BDrugRete_count2, txt_BDrugdDose2);
+                            if (panel_B3.Visible) GrabMedicationTwo(dto2, com_BDrugRete_count2, com_BDrugRete_time2, txt_BDrugdDose2);
                             if (panel_B4.Visible) GrabMedicationThress(dto2, time_B2);
                             dto.lipidLoweringDrugsList.Add(dto2);
                         }
@@ -173,12 +173,12 @@ namespace HL_FristAidPlatform_FollowUp
                     if (panel_LipidLoweringDrugs3.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_BDrugName3.Text) && string.IsNullOrEmpty(com_BDrugStatus3.Text)
-                        && string.IsNullOrEmpty(com_BDrugRete_time3.Text) && string.IsNullOrEmpty(com_BDrugRete_count3.Text))
+                        && string.IsNullOrEmpty(com_BDrugRete_count3.Text) && string.IsNullOrEmpty(com_BDrugRete_time3.Text))
                         || !string.IsNullOrEmpty(txt_BDrugdDose3.Text))
                         {
                             FollowUpMedicationInfoDTO dto3 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto3, "2", com_BDrugName3, com_BDrugStatus3);
-                            if (panel_B5.Visible) GrabMedicationTwo(dto3, com_BDrugRete_time3, com_BDrugRete_count3, txt_BDrugdDose3);
+                            if (panel_B5.Visible) GrabMedicationTwo(dto3, com_BDrugRete_count3, com_BDrugRete_time3, txt_BDrugdDose3);
                             if (panel_B6.Visible) GrabMedicationThress(dto3, time_B3);
                             dto.lipidLoweringDrugsList.Add(dto3);
                         }
@@ -190,24 +190,24 @@ namespace HL_FristAidPlatform_FollowUp
                 if (panel_C.Visible)
                 {
                     if (!(string.IsNullOrEmpty(com_CDrugName1.Text) && string.IsNullOrEmpty(com_CDrugStatus1.Text)
-                        && string.IsNullOrEmpty(com_CDrugRete_time1.Text) && string.IsNullOrEmpty(com_CDrugRete_count1.Text))
+                        && string.IsNullOrEmpty(com_CDrugRete_count1.Text) && string.IsNullOrEmpty(com_CDrugRete_time1.Text))
                         || !string.IsNullOrEmpty(txt_CDrugdDose1.Text))
                     {
                         FollowUpMedicationInfoDTO dto1 = new FollowUpMedicationInfoDTO();
                         GrabMedicationOne(dto1, "3", com_CDrugName1, com_CDrugStatus1);
-                        if (panel_C1.Visible) GrabMedicationTwo(dto1, com_CDrugRete_time1, com_CDrugRete_count1, txt_CDrugdDose1);
+                        if (panel_C1.Visible) GrabMedicationTwo(dto1, com_CDrugRete_count1, com_CDrugRete_time1, txt_CDrugdDose1);
                         if (panel_C2.Visible) GrabMedicationThress(dto1, time_C1);
                         dto.aceiAndArbList.Add(dto1);
                     }
                     if (panel_AceiAndArb2.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_CDrugName2.Text) && string.IsNullOrEmpty(com_CDrugStatus2.Text)
-                        && string.IsNullOrEmpty(com_CDrugRete_time2.Text) && string.IsNullOrEmpty(com_CDrugRete_count2.Text))
+                        && string.IsNullOrEmpty(com_CDrugRete_count2.Text) && string.IsNullOrEmpty(com_CDrugRete_time2.Text))
                         || !string.IsNullOrEmpty(txt_CDrugdDose2.Text))
                         {
                             FollowUpMedicationInfoDTO dto2 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto2, "3", com_CDrugName2, com_CDrugStatus2);
-                            if (panel_C3.Visible) GrabMedicationTwo(dto2, com_CDrugRete_time2, com_CDrugRete_count2, txt_CDrugdDose2);
+                            if (panel_C3.Visible) GrabMedicationTwo(dto2, com_CDrugRete_count2, com_CDrugRete_time2, txt_CDrugdDose2);
                             if (panel_C4.Visible) GrabMedicationThress(dto2, time_C2);
                             dto.aceiAndArbList.Add(dto2);
                         }
@@ -215,12 +215,12 @@ namespace HL_FristAidPlatform_FollowUp
                     if (panel_AceiAndArb3.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_CDrugName3.Text) && string.IsNullOrEmpty(com_CDrugStatus3.Text)
-                        && string.IsNullOrEmpty(com_CDrugRete_time3.Text) && string.IsNullOrEmpty(com_CDrugRete_count3.Text))
+                        && string.IsNullOrEmpty(com_CDrugRete_count3.Text) && string.IsNullOrEmpty(com_CDrugRete_time3.Text))
                         || !string.IsNullOrEmpty(txt_CDrugdDose3.Text))
                         {
                             FollowUpMedicationInfoDTO dto3 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto3, "3", com_CDrugName3, com_CDrugStatus3);
-                            if (panel_C5.Visible) GrabMedicationTwo(dto3, com_CDrugRete_time3, com_CDrugRete_count3, txt_CDrugdDose3);
+                            if (panel_C5.Visible) GrabMedicationTwo(dto3, com_CDrugRete_count3, com_CDrugRete_time3, txt_CDrugdDose3);
                             if (panel_C6.Visible) GrabMedicationThress(dto3, time_C3);
                             dto.aceiAndArbList.Add(dto3);
                         }
@@ -232,7 +232,7 @@ namespace HL_FristAidPlatform_FollowUp
                 if (panel_D.Visible)
                 {
                     if (!(string.IsNullOrEmpty(com_DDrugName1.Text) && string.IsNullOrEmpty(com_DDrugStatus1.Text)
-                        && string.IsNullOrEmpty(com_DDrugRete_time1.Text) && string.IsNullOrEmpty(com_DDrugRete_count1.Text))
+                        && string.IsNullOrEmpty(com_DDrugRete_count1.Text) && string.IsNullOrEmpty(com_DDrugRete_time1.Text))
                         || !string.IsNullOrEmpty(txt_DDrugdDose1.Text))
                     {
                         FollowUpMedicationInfoDTO dto1 = new FollowUpMedicationInfoDTO();
@@ -241,19 +241,19 @@ namespace HL_FristAidPlatform_FollowUp
                         // 5 hypoglycemic, 6 anticoagulant, 7 diuretics and 8 ARNI, which is not
                         // the order of the sections.
                         GrabMedicationOne(dto1, "8", com_DDrugName1, com_DDrugStatus1);
-                        if (panel_D1.Visible) GrabMedicationTwo(dto1, com_DDrugRete_time1, com_DDrugRete_count1, txt_DDrugdDose1);
+                        if (panel_D1.Visible) GrabMedicationTwo(dto1, com_DDrugRete_count1, com_DDrugRete_time1, txt_DDrugdDose1);
                         if (panel_D2.Visible) GrabMedicationThress(dto1, time_D1);
                         dto.arniList.Add(dto1);
                     }
                     if (panel_Arni2.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_DDrugName2.Text) && string.IsNullOrEmpty(com_DDrugStatus2.Text)
-                        && string.IsNullOrEmpty(com_DDrugRete_time2.Text) && string.IsNullOrEmpty(com_DDrugRete_count2.Text))
+                        && string.IsNullOrEmpty(com_DDrugRete_count2.Text) && string.IsNullOrEmpty(com_DDrugRete_time2.Text))
                         || !string.IsNullOrEmpty(txt_DDrugdDose2.Text))
                         {
                             FollowUpMedicationInfoDTO dto2 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto2, "8", com_DDrugName2, com_DDrugStatus2);
-                            if (panel_D3.Visible) GrabMedicationTwo(dto2, com_DDrugRete_time2, com_DDrugRete_count2, txt_DDrugdDose2);
+                            if (panel_D3.Visible) GrabMedicationTwo(dto2, com_DDrugRete_count2, com_DDrugRete_time2, txt_DDrugdDose2);
                             if (panel_D4.Visible) GrabMedicationThress(dto2, time_D2);
                             dto.arniList.Add(dto2);
                         }
@@ -261,12 +261,12 @@ namespace HL_FristAidPlatform_FollowUp
                     if (panel_Arni3.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_DDrugName3.Text) && string.IsNullOrEmpty(com_DDrugStatus3.Text)
-                        && string.IsNullOrEmpty(com_DDrugRete_time3.Text) && string.IsNullOrEmpty(com_DDrugRete_count3.Text))
+                        && string.IsNullOrEmpty(com_DDrugRete_count3.Text) && string.IsNullOrEmpty(com_DDrugRete_time3.Text))
                         || !string.IsNullOrEmpty(txt_DDrugdDose3.Text))
                         {
                             FollowUpMedicationInfoDTO dto3 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto3, "8", com_DDrugName3, com_DDrugStatus3);
-                            if (panel_D5.Visible) GrabMedicationTwo(dto3, com_DDrugRete_time3, com_DDrugRete_count3, txt_DDrugdDose3);
+                            if (panel_D5.Visible) GrabMedicationTwo(dto3, com_DDrugRete_count3, com_DDrugRete_time3, txt_DDrugdDose3);
                             if (panel_D6.Visible) GrabMedicationThress(dto3, time_D3);
                             dto.arniList.Add(dto3);
                         }
@@ -279,12 +279,12 @@ namespace HL_FristAidPlatform_FollowUp
                 if (panel_E.Visible)
                 {
                     if (!(string.IsNullOrEmpty(com_EDrugName1.Text) && string.IsNullOrEmpty(com_EDrugStatus1.Text)
-                        && string.IsNullOrEmpty(com_EDrugRete_time1.Text) && string.IsNullOrEmpty(com_EDrugRete_count1.Text))
+                        && string.IsNullOrEmpty(com_EDrugRete_count1.Text) && string.IsNullOrEmpty(com_EDrugRete_time1.Text))
                         || !string.IsNullOrEmpty(txt_EDrugdDose1.Text))
                     {
                         FollowUpMedicationInfoDTO dto1 = new FollowUpMedicationInfoDTO();
                         GrabMedicationOne(dto1, "4", com_EDrugName1, com_EDrugStatus1);
-                        if (panel_E1.Visible) GrabMedicationTwo(dto1, com_EDrugRete_time1, com_EDrugRete_count1, txt_EDrugdDose1);
+                        if (panel_E1.Visible) GrabMedicationTwo(dto1, com_EDrugRete_count1, com_EDrugRete_time1, txt_EDrugdDose1);
                         if (panel_E2.Visible) GrabMedicationThress(dto1, time_E1);
                         dto.betaBlockerList.Add(dto1);
                     }
@@ -295,24 +295,24 @@ namespace HL_FristAidPlatform_FollowUp
                 if (panel_F.Visible)
                 {
                     if (!(string.IsNullOrEmpty(com_FDrugName1.Text) && string.IsNullOrEmpty(com_FDrugStatus1.Text)
-                        && string.IsNullOrEmpty(com_FDrugRete_time1.Text) && string.IsNullOrEmpty(com_FDrugRete_count1.Text))
+                        && string.IsNullOrEmpty(com_FDrugRete_count1.Text) && string.IsNullOrEmpty(com_FDrugRete_time1.Text))
                         || !string.IsNullOrEmpty(txt_FDrugdDose1.Text))
                     {
                         FollowUpMedicationInfoDTO dto1 = new FollowUpMedicationInfoDTO();
                         GrabMedicationOne(dto1, "5", com_FDrugName1, com_FDrugStatus1);
-                        if (panel_F1.Visible) GrabMedicationTwo(dto1, com_FDrugRete_time1, com_FDrugRete_count1, txt_FDrugdDose1);
+                        if (panel_F1.Visible) GrabMedicationTwo(dto1, com_FDrugRete_count1, com_FDrugRete_time1, txt_FDrugdDose1);
                         if (panel_F2.Visible) GrabMedicationThress(dto1, time_F1);
                         dto.hypoglycemicDrugsList.Add(dto1);
                     }
                     if (panel_HypoglycemicDrugs2.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_FDrugName2.Text) && string.IsNullOrEmpty(com_FDrugStatus2.Text)
-                        && string.IsNullOrEmpty(com_FDrugRete_time2.Text) && string.IsNullOrEmpty(com_FDrugRete_count2.Text))
+                        && string.IsNullOrEmpty(com_FDrugRete_count2.Text) && string.IsNullOrEmpty(com_FDrugRete_time2.Text))
                         || !string.IsNullOrEmpty(txt_FDrugdDose2.Text))
                         {
                             FollowUpMedicationInfoDTO dto2 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto2, "5", com_FDrugName2, com_FDrugStatus2);
-                            if (panel_F3.Visible) GrabMedicationTwo(dto2, com_FDrugRete_time2, com_FDrugRete_count2, txt_FDrugdDose2);
+                            if (panel_F3.Visible) GrabMedicationTwo(dto2, com_FDrugRete_count2, com_FDrugRete_time2, txt_FDrugdDose2);
                             if (panel_F4.Visible) GrabMedicationThress(dto2, time_F2);
                             dto.hypoglycemicDrugsList.Add(dto2);
                         }
@@ -320,12 +320,12 @@ namespace HL_FristAidPlatform_FollowUp
                     if (panel_HypoglycemicDrugs3.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_FDrugName3.Text) && string.IsNullOrEmpty(com_FDrugStatus3.Text)
-                        && string.IsNullOrEmpty(com_FDrugRete_time3.Text) && string.IsNullOrEmpty(com_FDrugRete_count3.Text))
+                        && string.IsNullOrEmpty(com_FDrugRete_count3.Text) && string.IsNullOrEmpty(com_FDrugRete_time3.Text))
                         || !string.IsNullOrEmpty(txt_FDrugdDose3.Text))
                         {
                             FollowUpMedicationInfoDTO dto3 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto3, "5", com_FDrugName3, com_FDrugStatus3);
-                            if (panel_F5.Visible) GrabMedicationTwo(dto3, com_FDrugRete_time3, com_FDrugRete_count3, txt_FDrugdDose3);
+                            if (panel_F5.Visible) GrabMedicationTwo(dto3, com_FDrugRete_count3, com_FDrugRete_time3, txt_FDrugdDose3);
                             if (panel_F6.Visible) GrabMedicationThress(dto3, time_F3);
                             dto.hypoglycemicDrugsList.Add(dto3);
                         }
@@ -337,26 +337,26 @@ namespace HL_FristAidPlatform_FollowUp
                 if (panel_J.Visible)
                 {
                     if (!(string.IsNullOrEmpty(com_JDrugName1.Text) && string.IsNullOrEmpty(com_JDrugStatus1.Text)
-                        && string.IsNullOrEmpty(com_JDrugRete_time1.Text) && string.IsNullOrEmpty(com_JDrugRete_count1.Text))
+                        && string.IsNullOrEmpty(com_JDrugRete_count1.Text) && string.IsNullOrEmpty(com_JDrugRete_time1.Text))
                         || !string.IsNullOrEmpty(txt_JDrugdDose1.Text))
                     {
                         FollowUpMedicationInfoDTO dto1 = new FollowUpMedicationInfoDTO();
                         GrabMedicationOne(dto1, "6", com_JDrugName1, com_JDrugStatus1);
                         // This group's detail panels are panel_G1 to panel_G6, while panel_J above
                         // gates the whole group. Renaming either set must keep that pairing.
-                        if (panel_G1.Visible) GrabMedicationTwo(dto1, com_JDrugRete_time1, com_JDrugRete_count1, txt_JDrugdDose1);
+                        if (panel_G1.Visible) GrabMedicationTwo(dto1, com_JDrugRete_count1, com_JDrugRete_time1, txt_JDrugdDose1);
                         if (panel_G2.Visible) GrabMedicationThress(dto1, time_J1);
                         dto.anticoagulantList.Add(dto1);
                     }
                     if (panel_Anticoagulant2.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_JDrugName2.Text) && string.IsNullOrEmpty(com_JDrugStatus2.Text)
-                        && string.IsNullOrEmpty(com_JDrugRete_time2.Text) && string.IsNullOrEmpty(com_JDrugRete_count2.Text))
+                        && string.IsNullOrEmpty(com_JDrugRete_count2.Text) && string.IsNullOrEmpty(com_JDrugRete_time2.Text))
                         || !string.IsNullOrEmpty(txt_JDrugdDose2.Text))
                         {
                             FollowUpMedicationInfoDTO dto2 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto2, "6", com_JDrugName2, com_JDrugStatus2);
-                            if (panel_G3.Visible) GrabMedicationTwo(dto2, com_JDrugRete_time2, com_JDrugRete_count2, txt_JDrugdDose2);
+                            if (panel_G3.Visible) GrabMedicationTwo(dto2, com_JDrugRete_count2, com_JDrugRete_time2, txt_JDrugdDose2);
                             if (panel_G4.Visible) GrabMedicationThress(dto2, time_J2);
                             dto.anticoagulantList.Add(dto2);
                         }
@@ -364,12 +364,12 @@ namespace HL_FristAidPlatform_FollowUp
                     if (panel_Anticoagulant3.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_JDrugName3.Text) && string.IsNullOrEmpty(com_JDrugStatus3.Text)
-                        && string.IsNullOrEmpty(com_JDrugRete_time3.Text) && string.IsNullOrEmpty(com_JDrugRete_count3.Text))
+                        && string.IsNullOrEmpty(com_JDrugRete_count3.Text) && string.IsNullOrEmpty(com_JDrugRete_time3.Text))
                         || !string.IsNullOrEmpty(txt_JDrugdDose3.Text))
                         {
                             FollowUpMedicationInfoDTO dto3 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto3, "6", com_JDrugName3, com_JDrugStatus3);
-                            if (panel_G5.Visible) GrabMedicationTwo(dto3, com_JDrugRete_time3, com_JDrugRete_count3, txt_JDrugdDose3);
+                            if (panel_G5.Visible) GrabMedicationTwo(dto3, com_JDrugRete_count3, com_JDrugRete_time3, txt_JDrugdDose3);
                             if (panel_G6.Visible) GrabMedicationThress(dto3, time_J3);
                             dto.anticoagulantList.Add(dto3);
                         }
@@ -381,26 +381,26 @@ namespace HL_FristAidPlatform_FollowUp
                 if (panel_O.Visible)
                 {
                     if (!(string.IsNullOrEmpty(com_ODrugName1.Text) && string.IsNullOrEmpty(com_ODrugStatus1.Text)
-                        && string.IsNullOrEmpty(com_ODrugRete_time1.Text) && string.IsNullOrEmpty(com_ODrugRete_count1.Text))
+                        && string.IsNullOrEmpty(com_ODrugRete_count1.Text) && string.IsNullOrEmpty(com_ODrugRete_time1.Text))
                         || !string.IsNullOrEmpty(txt_ODrugdDose1.Text))
                     {
                         FollowUpMedicationInfoDTO dto1 = new FollowUpMedicationInfoDTO();
                         GrabMedicationOne(dto1, "7", com_ODrugName1, com_ODrugStatus1);
                         // The diuretics rows likewise use panel_H1 to panel_H6 for their detail
                         // fields under the group panel panel_O.
-                        if (panel_H1.Visible) GrabMedicationTwo(dto1, com_ODrugRete_time1, com_ODrugRete_count1, txt_ODrugdDose1);
+                        if (panel_H1.Visible) GrabMedicationTwo(dto1, com_ODrugRete_count1, com_ODrugRete_time1, txt_ODrugdDose1);
                         if (panel_H2.Visible) GrabMedicationThress(dto1, time_O1);
                         dto.diureticsList.Add(dto1);
                     }
                     if (panel_Diuretics2.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_ODrugName2.Text) && string.IsNullOrEmpty(com_ODrugStatus2.Text)
-                        && string.IsNullOrEmpty(com_ODrugRete_time2.Text) && string.IsNullOrEmpty(com_ODrugRete_count2.Text))
+                        && string.IsNullOrEmpty(com_ODrugRete_count2.Text) && string.IsNullOrEmpty(com_ODrugRete_time2.Text))
                         || !string.IsNullOrEmpty(txt_ODrugdDose2.Text))
                         {
                             FollowUpMedicationInfoDTO dto2 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto2, "7", com_ODrugName2, com_ODrugStatus2);
-                            if (panel_H5.Visible) GrabMedicationTwo(dto2, com_ODrugRete_time2, com_ODrugRete_count2, txt_ODrugdDose2);
+                            if (panel_H5.Visible) GrabMedicationTwo(dto2, com_ODrugRete_count2, com_ODrugRete_time2, txt_ODrugdDose2);
                             if (panel_H6.Visible) GrabMedicationThress(dto2, time_O2);
                             dto.diureticsList.Add(dto2);
                         }
@@ -408,12 +408,12 @@ namespace HL_FristAidPlatform_FollowUp
                     if (panel_Diuretics3.Visible)
                     {
                         if (!(string.IsNullOrEmpty(com_ODrugName3.Text) && string.IsNullOrEmpty(com_ODrugStatus3.Text)
-                        && string.IsNullOrEmpty(com_ODrugRete_time3.Text) && string.IsNullOrEmpty(com_ODrugRete_count3.Text))
+                        && string.IsNullOrEmpty(com_ODrugRete_count3.Text) && string.IsNullOrEmpty(com_ODrugRete_time3.Text))
                         || !string.IsNullOrEmpty(txt_ODrugdDose3.Text))
                         {
                             FollowUpMedicationInfoDTO dto3 = new FollowUpMedicationInfoDTO();
                             GrabMedicationOne(dto3, "7", com_ODrugName3, com_ODrugStatus3);
-                            if (panel_H3.Visible) GrabMedicationTwo(dto3, com_ODrugRete_time3, com_ODrugRete_count3, txt_ODrugdDose3);
+                            if (panel_H3.Visible) GrabMedicationTwo(dto3, com_ODrugRete_count3, com_ODrugRete_time3, txt_ODrugdDose3);
                             if (panel_H4.Visible) GrabMedicationThress(dto3, time_O3);
                             dto.diureticsList.Add(dto3);
                         }

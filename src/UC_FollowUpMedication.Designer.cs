@@ -205,9 +205,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_H3.Controls.Add(this.labelControl279);
             this.panel_H3.Controls.Add(this.labelControl278);
             this.panel_H3.Controls.Add(this.labelControl140);
-            this.panel_H3.Controls.Add(this.com_ODrugRete_count3);
-            this.panel_H3.Controls.Add(this.labelControl136);
             this.panel_H3.Controls.Add(this.com_ODrugRete_time3);
+            this.panel_H3.Controls.Add(this.labelControl136);
+            this.panel_H3.Controls.Add(this.com_ODrugRete_count3);
             this.panel_H3.Controls.Add(this.labelControl137);
             this.panel_H3.Controls.Add(this.txt_ODrugdDose3);
             this.panel_H3.Dock = System.Windows.Forms.DockStyle.Left;
@@ -289,19 +289,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl140.TabIndex = 35;
             this.labelControl140.Text = "次";
             // 
-            // com_ODrugRete_count3
+            // com_ODrugRete_time3
             // 
-            this.com_ODrugRete_count3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_ODrugRete_count3.FormattingEnabled = true;
-            this.com_ODrugRete_count3.Items.AddRange(new object[] {
+            this.com_ODrugRete_time3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_ODrugRete_time3.FormattingEnabled = true;
+            this.com_ODrugRete_time3.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_ODrugRete_count3.Location = new System.Drawing.Point(54, 3);
-            this.com_ODrugRete_count3.Name = "com_ODrugRete_count3";
-            this.com_ODrugRete_count3.Size = new System.Drawing.Size(51, 28);
-            this.com_ODrugRete_count3.TabIndex = 13;
+            this.com_ODrugRete_time3.Location = new System.Drawing.Point(54, 3);
+            this.com_ODrugRete_time3.Name = "com_ODrugRete_time3";
+            this.com_ODrugRete_time3.Size = new System.Drawing.Size(51, 28);
+            this.com_ODrugRete_time3.TabIndex = 13;
             // 
             // labelControl136
             // 
@@ -320,19 +320,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl136.TabIndex = 13;
             this.labelControl136.Text = "频次";
             // 
-            // com_ODrugRete_time3
+            // com_ODrugRete_count3
             // 
-            this.com_ODrugRete_time3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_ODrugRete_time3.FormattingEnabled = true;
-            this.com_ODrugRete_time3.Items.AddRange(new object[] {
+            this.com_ODrugRete_count3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_ODrugRete_count3.FormattingEnabled = true;
+            this.com_ODrugRete_count3.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_ODrugRete_time3.Location = new System.Drawing.Point(106, 3);
-            this.com_ODrugRete_time3.Name = "com_ODrugRete_time3";
-            this.com_ODrugRete_time3.Size = new System.Drawing.Size(49, 28);
-            this.com_ODrugRete_time3.TabIndex = 14;
+            this.com_ODrugRete_count3.Location = new System.Drawing.Point(106, 3);
+            this.com_ODrugRete_count3.Name = "com_ODrugRete_count3";
+            this.com_ODrugRete_count3.Size = new System.Drawing.Size(49, 28);
+            this.com_ODrugRete_count3.TabIndex = 14;
             // 
             // labelControl137
             // 
@@ -585,9 +585,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_H1.Controls.Add(this.labelControl275);
             this.panel_H1.Controls.Add(this.labelControl274);
             this.panel_H1.Controls.Add(this.labelControl134);
-            this.panel_H1.Controls.Add(this.com_ODrugRete_count1);
-            this.panel_H1.Controls.Add(this.labelControl148);
             this.panel_H1.Controls.Add(this.com_ODrugRete_time1);
+            this.panel_H1.Controls.Add(this.labelControl148);
+            this.panel_H1.Controls.Add(this.com_ODrugRete_count1);
             this.panel_H1.Controls.Add(this.labelControl149);
             this.panel_H1.Controls.Add(this.txt_ODrugdDose1);
             this.panel_H1.Dock = System.Windows.Forms.DockStyle.Left;
@@ -669,19 +669,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl134.TabIndex = 34;
             this.labelControl134.Text = "次";
             // 
-            // com_ODrugRete_count1
+            // com_ODrugRete_time1
             // 
-            this.com_ODrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_ODrugRete_count1.FormattingEnabled = true;
-            this.com_ODrugRete_count1.Items.AddRange(new object[] {
+            this.com_ODrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_ODrugRete_time1.FormattingEnabled = true;
+            this.com_ODrugRete_time1.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_ODrugRete_count1.Location = new System.Drawing.Point(54, 4);
-            this.com_ODrugRete_count1.Name = "com_ODrugRete_count1";
-            this.com_ODrugRete_count1.Size = new System.Drawing.Size(51, 28);
-            this.com_ODrugRete_count1.TabIndex = 13;
+            this.com_ODrugRete_time1.Location = new System.Drawing.Point(54, 4);
+            this.com_ODrugRete_time1.Name = "com_ODrugRete_time1";
+            this.com_ODrugRete_time1.Size = new System.Drawing.Size(51, 28);
+            this.com_ODrugRete_time1.TabIndex = 13;
             // 
             // labelControl148
             // 
@@ -700,19 +700,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl148.TabIndex = 13;
             this.labelControl148.Text = "频次";
             // 
-            // com_ODrugRete_time1
+            // com_ODrugRete_count1
             // 
-            this.com_ODrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_ODrugRete_time1.FormattingEnabled = true;
-            this.com_ODrugRete_time1.Items.AddRange(new object[] {
+            this.com_ODrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_ODrugRete_count1.FormattingEnabled = true;
+            this.com_ODrugRete_count1.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_ODrugRete_time1.Location = new System.Drawing.Point(106, 4);
-            this.com_ODrugRete_time1.Name = "com_ODrugRete_time1";
-            this.com_ODrugRete_time1.Size = new System.Drawing.Size(49, 28);
-            this.com_ODrugRete_time1.TabIndex = 14;
+            this.com_ODrugRete_count1.Location = new System.Drawing.Point(106, 4);
+            this.com_ODrugRete_count1.Name = "com_ODrugRete_count1";
+            this.com_ODrugRete_count1.Size = new System.Drawing.Size(49, 28);
+            this.com_ODrugRete_count1.TabIndex = 14;
             // 
             // labelControl149
             // 

@@ -61,13 +61,11 @@ namespace HL_FristAidPlatform_FollowUp
                             // Only a non-empty rete_time is passed through TranReteTime. An empty
                             // one leaves the box as it was instead of blanking it.
                             if (!string.IsNullOrEmpty(dto.antiplateletDrugsList[0].rete_time))
-                               this.com_ADrugRete_count1.Text = TranReteTime(dto.antiplateletDrugsList[0].rete_time);
-                            // The pairing is crossed by name. The rete_time value goes through
-                            // TranReteTime into the Rete_count box, and rete_count goes unchanged
-                            // into the Rete_time box. Every row in every section uses this same
-                            // pairing, so changing it in one row would make that row differ from
-                            // all the others.
-                            this.com_ADrugRete_time1.Text = dto.antiplateletDrugsList[0].rete_count;
+                               this.com_ADrugRete_time1.Text = TranReteTime(dto.antiplateletDrugsList[0].rete_time);
+                            // The rete_time value goes through TranReteTime into the Rete_time
+                            // box, and rete_count goes unchanged into the Rete_count box. Every
+                            // row in every section uses this same pairing.
+                            this.com_ADrugRete_count1.Text = dto.antiplateletDrugsList[0].rete_count;
                             // rete_count and dose are written without an empty check, so an empty
                             // value does replace what the box held. This differs from rete_time
                             // just above.
@@ -93,8 +91,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_ADrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.antiplateletDrugsList[0].rete_time))
-                                this.com_ADrugRete_count1.Text = TranReteTime(dto.antiplateletDrugsList[0].rete_time);
-                            this.com_ADrugRete_time1.Text = dto.antiplateletDrugsList[0].rete_count;
+                                this.com_ADrugRete_time1.Text = TranReteTime(dto.antiplateletDrugsList[0].rete_time);
+                            this.com_ADrugRete_count1.Text = dto.antiplateletDrugsList[0].rete_count;
                             this.txt_ADrugdDose1.Text = dto.antiplateletDrugsList[0].dose;
                         }
                         if (this.com_ADrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.antiplateletDrugsList[0].stop_medication_date))
@@ -107,8 +105,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_ADrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.antiplateletDrugsList[1].rete_time))
-                                this.com_ADrugRete_count2.Text = TranReteTime(dto.antiplateletDrugsList[1].rete_time);
-                            this.com_ADrugRete_time2.Text = dto.antiplateletDrugsList[1].rete_count;
+                                this.com_ADrugRete_time2.Text = TranReteTime(dto.antiplateletDrugsList[1].rete_time);
+                            this.com_ADrugRete_count2.Text = dto.antiplateletDrugsList[1].rete_count;
                             this.txt_ADrugdDose2.Text = dto.antiplateletDrugsList[1].dose;
                         }
                         if (this.com_ADrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.antiplateletDrugsList[1].stop_medication_date))
@@ -127,8 +125,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_ADrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.antiplateletDrugsList[0].rete_time))
-                                this.com_ADrugRete_count1.Text = TranReteTime(dto.antiplateletDrugsList[0].rete_time);
-                            this.com_ADrugRete_time1.Text = dto.antiplateletDrugsList[0].rete_count;
+                                this.com_ADrugRete_time1.Text = TranReteTime(dto.antiplateletDrugsList[0].rete_time);
+                            this.com_ADrugRete_count1.Text = dto.antiplateletDrugsList[0].rete_count;
                             this.txt_ADrugdDose1.Text = dto.antiplateletDrugsList[0].dose;
                         }
                         if (this.com_ADrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.antiplateletDrugsList[0].stop_medication_date))
@@ -139,8 +137,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_ADrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.antiplateletDrugsList[1].rete_time))
-                                this.com_ADrugRete_count2.Text = TranReteTime(dto.antiplateletDrugsList[1].rete_time);
-                            this.com_ADrugRete_time2.Text = dto.antiplateletDrugsList[1].rete_count;
+                                this.com_ADrugRete_time2.Text = TranReteTime(dto.antiplateletDrugsList[1].rete_time);
+                            this.com_ADrugRete_count2.Text = dto.antiplateletDrugsList[1].rete_count;
                             this.txt_ADrugdDose2.Text = dto.antiplateletDrugsList[1].dose;
                         }
                         if (this.com_ADrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.antiplateletDrugsList[1].stop_medication_date))
@@ -153,8 +151,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_ADrugStatus3.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.antiplateletDrugsList[2].rete_time))
-                                this.com_ADrugRete_count3.Text = TranReteTime(dto.antiplateletDrugsList[2].rete_time);
-                            this.com_ADrugRete_time3.Text = dto.antiplateletDrugsList[2].rete_count;
+                                this.com_ADrugRete_time3.Text = TranReteTime(dto.antiplateletDrugsList[2].rete_time);
+                            this.com_ADrugRete_count3.Text = dto.antiplateletDrugsList[2].rete_count;
                             this.txt_ADrugdDose3.Text = dto.antiplateletDrugsList[2].dose;
                         }
                         if (this.com_ADrugStatus3.Text == "已停药" && !string.IsNullOrEmpty(dto.antiplateletDrugsList[2].stop_medication_date))
@@ -178,8 +176,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_BDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.lipidLoweringDrugsList[0].rete_time))
-                                this.com_BDrugRete_count1.Text = TranReteTime(dto.lipidLoweringDrugsList[0].rete_time);
-                            this.com_BDrugRete_time1.Text = dto.lipidLoweringDrugsList[0].rete_count;
+                                this.com_BDrugRete_time1.Text = TranReteTime(dto.lipidLoweringDrugsList[0].rete_time);
+                            this.com_BDrugRete_count1.Text = dto.lipidLoweringDrugsList[0].rete_count;
                             this.txt_BDrugdDose1.Text = dto.lipidLoweringDrugsList[0].dose;
                         }
                         if (this.com_BDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.lipidLoweringDrugsList[0].stop_medication_date))
@@ -198,8 +196,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_BDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.lipidLoweringDrugsList[0].rete_time))
-                                this.com_BDrugRete_count1.Text = TranReteTime(dto.lipidLoweringDrugsList[0].rete_time);
-                            this.com_BDrugRete_time1.Text = dto.lipidLoweringDrugsList[0].rete_count;
+                                this.com_BDrugRete_time1.Text = TranReteTime(dto.lipidLoweringDrugsList[0].rete_time);
+                            this.com_BDrugRete_count1.Text = dto.lipidLoweringDrugsList[0].rete_count;
                             this.txt_BDrugdDose1.Text = dto.lipidLoweringDrugsList[0].dose;
                         }
                         if (this.com_BDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.lipidLoweringDrugsList[0].stop_medication_date))
@@ -210,8 +208,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_BDrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.lipidLoweringDrugsList[1].rete_time))
-                                this.com_BDrugRete_count2.Text = TranReteTime(dto.lipidLoweringDrugsList[1].rete_time);
-                            this.com_BDrugRete_time2.Text = dto.lipidLoweringDrugsList[1].rete_count;
+                                this.com_BDrugRete_time2.Text = TranReteTime(dto.lipidLoweringDrugsList[1].rete_time);
+                            this.com_BDrugRete_count2.Text = dto.lipidLoweringDrugsList[1].rete_count;
                             this.txt_BDrugdDose2.Text = dto.lipidLoweringDrugsList[1].dose;
                         }
                         if (this.com_BDrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.lipidLoweringDrugsList[1].stop_medication_date))
@@ -230,8 +228,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_BDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.lipidLoweringDrugsList[0].rete_time))
-                                this.com_BDrugRete_count1.Text = TranReteTime(dto.lipidLoweringDrugsList[0].rete_time);
-                            this.com_BDrugRete_time1.Text = dto.lipidLoweringDrugsList[0].rete_count;
+                                this.com_BDrugRete_time1.Text = TranReteTime(dto.lipidLoweringDrugsList[0].rete_time);
+                            this.com_BDrugRete_count1.Text = dto.lipidLoweringDrugsList[0].rete_count;
                             this.txt_BDrugdDose1.Text = dto.lipidLoweringDrugsList[0].dose;
                         }
                         if (this.com_BDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.lipidLoweringDrugsList[0].stop_medication_date))
@@ -242,8 +240,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_BDrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.lipidLoweringDrugsList[1].rete_time))
-                                this.com_BDrugRete_count2.Text = TranReteTime(dto.lipidLoweringDrugsList[1].rete_time);
-                            this.com_BDrugRete_time2.Text = dto.lipidLoweringDrugsList[1].rete_count;
+                                this.com_BDrugRete_time2.Text = TranReteTime(dto.lipidLoweringDrugsList[1].rete_time);
+                            this.com_BDrugRete_count2.Text = dto.lipidLoweringDrugsList[1].rete_count;
                             this.txt_BDrugdDose2.Text = dto.lipidLoweringDrugsList[1].dose;
                         }
                         if (this.com_BDrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.lipidLoweringDrugsList[1].stop_medication_date))
@@ -254,8 +252,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_BDrugStatus3.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.lipidLoweringDrugsList[2].rete_time))
-                                this.com_BDrugRete_count3.Text = TranReteTime(dto.lipidLoweringDrugsList[2].rete_time);
-                            this.com_BDrugRete_time3.Text = dto.lipidLoweringDrugsList[2].rete_count;
+                                this.com_BDrugRete_time3.Text = TranReteTime(dto.lipidLoweringDrugsList[2].rete_time);
+                            this.com_BDrugRete_count3.Text = dto.lipidLoweringDrugsList[2].rete_count;
                             this.txt_BDrugdDose3.Text = dto.lipidLoweringDrugsList[2].dose;
                         }
                         if (this.com_BDrugStatus3.Text == "已停药" && !string.IsNullOrEmpty(dto.lipidLoweringDrugsList[2].stop_medication_date))
@@ -277,8 +275,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_CDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.aceiAndArbList[0].rete_time))
-                                this.com_CDrugRete_count1.Text = TranReteTime(dto.aceiAndArbList[0].rete_time);
-                            this.com_CDrugRete_time1.Text = dto.aceiAndArbList[0].rete_count;
+                                this.com_CDrugRete_time1.Text = TranReteTime(dto.aceiAndArbList[0].rete_time);
+                            this.com_CDrugRete_count1.Text = dto.aceiAndArbList[0].rete_count;
                             this.txt_CDrugdDose1.Text = dto.aceiAndArbList[0].dose;
                         }
                         if (this.com_CDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.aceiAndArbList[0].stop_medication_date))
@@ -294,8 +292,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_CDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.aceiAndArbList[0].rete_time))
-                                this.com_CDrugRete_count1.Text = TranReteTime(dto.aceiAndArbList[0].rete_time);
-                            this.com_CDrugRete_time1.Text = dto.aceiAndArbList[0].rete_count;
+                                this.com_CDrugRete_time1.Text = TranReteTime(dto.aceiAndArbList[0].rete_time);
+                            this.com_CDrugRete_count1.Text = dto.aceiAndArbList[0].rete_count;
                             this.txt_CDrugdDose1.Text = dto.aceiAndArbList[0].dose;
                         }
                         if (this.com_CDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.aceiAndArbList[0].stop_medication_date))
@@ -306,8 +304,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_CDrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.aceiAndArbList[1].rete_time))
-                                this.com_CDrugRete_count2.Text = TranReteTime(dto.aceiAndArbList[1].rete_time);
-                            this.com_CDrugRete_time2.Text = dto.aceiAndArbList[1].rete_count;
+                                this.com_CDrugRete_time2.Text = TranReteTime(dto.aceiAndArbList[1].rete_time);
+                            this.com_CDrugRete_count2.Text = dto.aceiAndArbList[1].rete_count;
                             this.txt_CDrugdDose2.Text = dto.aceiAndArbList[1].dose;
                         }
                         if (this.com_CDrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.aceiAndArbList[1].stop_medication_date))
@@ -323,10 +321,10 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_CDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.aceiAndArbList[0].rete_time))
-                                this.com_CDrugRete_count1.Text = TranReteTime(dto.aceiAndArbList[0].rete_time);
-                            // The same crossed pairing applies: raw rete_count goes into the
-                            // Rete_time box.
-                            this.com_CDrugRete_time1.Text = dto.aceiAndArbList[0].rete_count; 
+                                this.com_CDrugRete_time1.Text = TranReteTime(dto.aceiAndArbList[0].rete_time);
+                            // The same pairing applies: raw rete_count goes into the
+                            // Rete_count box.
+                            this.com_CDrugRete_count1.Text = dto.aceiAndArbList[0].rete_count; 
                             this.txt_CDrugdDose1.Text = dto.aceiAndArbList[0].dose;
                         }
                         if (this.com_CDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.aceiAndArbList[0].stop_medication_date))
@@ -337,8 +335,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_CDrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.aceiAndArbList[1].rete_time))
-                                this.com_CDrugRete_count2.Text = TranReteTime(dto.aceiAndArbList[1].rete_time);
-                            this.com_CDrugRete_time2.Text = dto.aceiAndArbList[1].rete_count;
+                                this.com_CDrugRete_time2.Text = TranReteTime(dto.aceiAndArbList[1].rete_time);
+                            this.com_CDrugRete_count2.Text = dto.aceiAndArbList[1].rete_count;
                             this.txt_CDrugdDose2.Text = dto.aceiAndArbList[1].dose;
                         }
                         if (this.com_CDrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.aceiAndArbList[1].stop_medication_date))
@@ -349,8 +347,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_CDrugStatus3.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.aceiAndArbList[2].rete_time))
-                                this.com_CDrugRete_count3.Text = TranReteTime(dto.aceiAndArbList[2].rete_time);
-                            this.com_CDrugRete_time3.Text = dto.aceiAndArbList[2].rete_count;
+                                this.com_CDrugRete_time3.Text = TranReteTime(dto.aceiAndArbList[2].rete_time);
+                            this.com_CDrugRete_count3.Text = dto.aceiAndArbList[2].rete_count;
                             this.txt_CDrugdDose3.Text = dto.aceiAndArbList[2].dose;
                         }
                         if (this.com_CDrugStatus3.Text == "已停药" && !string.IsNullOrEmpty(dto.aceiAndArbList[2].stop_medication_date))
@@ -374,8 +372,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_DDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.arniList[0].rete_time))
-                                this.com_DDrugRete_count1.Text = TranReteTime(dto.arniList[0].rete_time);
-                            this.com_DDrugRete_time1.Text = dto.arniList[0].rete_count;
+                                this.com_DDrugRete_time1.Text = TranReteTime(dto.arniList[0].rete_time);
+                            this.com_DDrugRete_count1.Text = dto.arniList[0].rete_count;
                             this.txt_DDrugdDose1.Text = dto.arniList[0].dose;
                         }
                         if (this.com_DDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.arniList[0].stop_medication_date))
@@ -390,8 +388,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_DDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.arniList[0].rete_time))
-                                this.com_DDrugRete_count1.Text = TranReteTime(dto.arniList[0].rete_time);
-                            this.com_DDrugRete_time1.Text = dto.arniList[0].rete_count;
+                                this.com_DDrugRete_time1.Text = TranReteTime(dto.arniList[0].rete_time);
+                            this.com_DDrugRete_count1.Text = dto.arniList[0].rete_count;
                             this.txt_DDrugdDose1.Text = dto.arniList[0].dose;
                         }
                         if (this.com_DDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.arniList[0].stop_medication_date))
@@ -402,8 +400,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_DDrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.arniList[1].rete_time))
-                                this.com_DDrugRete_count2.Text = TranReteTime(dto.arniList[1].rete_time);
-                            this.com_DDrugRete_time2.Text = dto.arniList[1].rete_count;
+                                this.com_DDrugRete_time2.Text = TranReteTime(dto.arniList[1].rete_time);
+                            this.com_DDrugRete_count2.Text = dto.arniList[1].rete_count;
                             this.txt_DDrugdDose2.Text = dto.arniList[1].dose;
                         }
                         if (this.com_DDrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.arniList[1].stop_medication_date))
@@ -420,8 +418,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_DDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.arniList[0].rete_time))
-                                this.com_DDrugRete_count1.Text = TranReteTime(dto.arniList[0].rete_time);
-                            this.com_DDrugRete_time1.Text = dto.arniList[0].rete_count;
+                                this.com_DDrugRete_time1.Text = TranReteTime(dto.arniList[0].rete_time);
+                            this.com_DDrugRete_count1.Text = dto.arniList[0].rete_count;
                             this.txt_DDrugdDose1.Text = dto.arniList[0].dose;
                         }
                         if (this.com_DDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.arniList[0].stop_medication_date))
@@ -432,8 +430,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_DDrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.arniList[1].rete_time))
-                                this.com_DDrugRete_count2.Text = TranReteTime(dto.arniList[1].rete_time);
-                            this.com_DDrugRete_time2.Text = dto.arniList[1].rete_count;
+                                this.com_DDrugRete_time2.Text = TranReteTime(dto.arniList[1].rete_time);
+                            this.com_DDrugRete_count2.Text = dto.arniList[1].rete_count;
                             this.txt_DDrugdDose2.Text = dto.arniList[1].dose;
                         }
                         if (this.com_DDrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.arniList[1].stop_medication_date))
@@ -444,8 +442,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_DDrugStatus3.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.arniList[2].rete_time))
-                                this.com_DDrugRete_count3.Text = TranReteTime(dto.arniList[2].rete_time);
-                            this.com_DDrugRete_time3.Text = dto.arniList[2].rete_count;
+                                this.com_DDrugRete_time3.Text = TranReteTime(dto.arniList[2].rete_time);
+                            this.com_DDrugRete_count3.Text = dto.arniList[2].rete_count;
                             this.txt_DDrugdDose3.Text = dto.arniList[2].dose;
                         }
                         if (this.com_DDrugStatus3.Text == "已停药" && !string.IsNullOrEmpty(dto.arniList[2].stop_medication_date))
@@ -468,8 +466,8 @@ namespace HL_FristAidPlatform_FollowUp
                     if (this.com_EDrugStatus1.Text == "正在服用")
                     {
                         if (!string.IsNullOrEmpty(dto.betaBlockerList[0].rete_time))
-                            this.com_EDrugRete_count1.Text = TranReteTime(dto.betaBlockerList[0].rete_time);
-                        this.com_EDrugRete_time1.Text = dto.betaBlockerList[0].rete_count;
+                            this.com_EDrugRete_time1.Text = TranReteTime(dto.betaBlockerList[0].rete_time);
+                        this.com_EDrugRete_count1.Text = dto.betaBlockerList[0].rete_count;
                         this.txt_EDrugdDose1.Text = dto.betaBlockerList[0].dose;
                     }
                     // The stop date goes into time_E1 only for a stopped drug with a non-empty
@@ -494,8 +492,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_FDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.hypoglycemicDrugsList[0].rete_time))
-                                this.com_FDrugRete_count1.Text = TranReteTime(dto.hypoglycemicDrugsList[0].rete_time);
-                            this.com_FDrugRete_time1.Text = dto.hypoglycemicDrugsList[0].rete_count;
+                                this.com_FDrugRete_time1.Text = TranReteTime(dto.hypoglycemicDrugsList[0].rete_time);
+                            this.com_FDrugRete_count1.Text = dto.hypoglycemicDrugsList[0].rete_count;
                             this.txt_FDrugdDose1.Text = dto.hypoglycemicDrugsList[0].dose;
                         }
                         if (this.com_FDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.hypoglycemicDrugsList[0].stop_medication_date))
@@ -511,8 +509,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_FDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.hypoglycemicDrugsList[0].rete_time))
-                                this.com_FDrugRete_count1.Text = TranReteTime(dto.hypoglycemicDrugsList[0].rete_time);
-                            this.com_FDrugRete_time1.Text = dto.hypoglycemicDrugsList[0].rete_count;
+                                this.com_FDrugRete_time1.Text = TranReteTime(dto.hypoglycemicDrugsList[0].rete_time);
+                            this.com_FDrugRete_count1.Text = dto.hypoglycemicDrugsList[0].rete_count;
                             this.txt_FDrugdDose1.Text = dto.hypoglycemicDrugsList[0].dose;
                         }
                         if (this.com_FDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.hypoglycemicDrugsList[0].stop_medication_date))
@@ -523,8 +521,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_FDrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.hypoglycemicDrugsList[1].rete_time))
-                                this.com_FDrugRete_count2.Text = TranReteTime(dto.hypoglycemicDrugsList[1].rete_time);
-                            this.com_FDrugRete_time2.Text = dto.hypoglycemicDrugsList[1].rete_count;
+                                this.com_FDrugRete_time2.Text = TranReteTime(dto.hypoglycemicDrugsList[1].rete_time);
+                            this.com_FDrugRete_count2.Text = dto.hypoglycemicDrugsList[1].rete_count;
                             this.txt_FDrugdDose2.Text = dto.hypoglycemicDrugsList[1].dose;
                         }
                         if (this.com_FDrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.hypoglycemicDrugsList[1].stop_medication_date))
@@ -543,8 +541,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_FDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.hypoglycemicDrugsList[0].rete_time))
-                                this.com_FDrugRete_count1.Text = TranReteTime(dto.hypoglycemicDrugsList[0].rete_time);
-                            this.com_FDrugRete_time1.Text = dto.hypoglycemicDrugsList[0].rete_count;
+                                this.com_FDrugRete_time1.Text = TranReteTime(dto.hypoglycemicDrugsList[0].rete_time);
+                            this.com_FDrugRete_count1.Text = dto.hypoglycemicDrugsList[0].rete_count;
                             this.txt_FDrugdDose1.Text = dto.hypoglycemicDrugsList[0].dose;
                         }
                         if (this.com_FDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.hypoglycemicDrugsList[0].stop_medication_date))
@@ -555,8 +553,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_FDrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.hypoglycemicDrugsList[1].rete_time))
-                                this.com_FDrugRete_count2.Text = TranReteTime(dto.hypoglycemicDrugsList[1].rete_time);
-                            this.com_FDrugRete_time2.Text = dto.hypoglycemicDrugsList[1].rete_count;
+                                this.com_FDrugRete_time2.Text = TranReteTime(dto.hypoglycemicDrugsList[1].rete_time);
+                            this.com_FDrugRete_count2.Text = dto.hypoglycemicDrugsList[1].rete_count;
                             this.txt_FDrugdDose2.Text = dto.hypoglycemicDrugsList[1].dose;
                         }
                         if (this.com_FDrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.hypoglycemicDrugsList[1].stop_medication_date))
@@ -567,8 +565,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_FDrugStatus3.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.hypoglycemicDrugsList[2].rete_time))
-                                this.com_FDrugRete_count3.Text = TranReteTime(dto.hypoglycemicDrugsList[2].rete_time);
-                            this.com_FDrugRete_time3.Text = dto.hypoglycemicDrugsList[2].rete_count;
+                                this.com_FDrugRete_time3.Text = TranReteTime(dto.hypoglycemicDrugsList[2].rete_time);
+                            this.com_FDrugRete_count3.Text = dto.hypoglycemicDrugsList[2].rete_count;
                             this.txt_FDrugdDose3.Text = dto.hypoglycemicDrugsList[2].dose;
                         }
                         if (this.com_FDrugStatus3.Text == "已停药" && !string.IsNullOrEmpty(dto.hypoglycemicDrugsList[2].stop_medication_date))
@@ -591,8 +589,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_JDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.anticoagulantList[0].rete_time))
-                                this.com_JDrugRete_count1.Text = TranReteTime(dto.anticoagulantList[0].rete_time);
-                            this.com_JDrugRete_time1.Text = dto.anticoagulantList[0].rete_count;
+                                this.com_JDrugRete_time1.Text = TranReteTime(dto.anticoagulantList[0].rete_time);
+                            this.com_JDrugRete_count1.Text = dto.anticoagulantList[0].rete_count;
                             this.txt_JDrugdDose1.Text = dto.anticoagulantList[0].dose;
                         }
                         if (this.com_JDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.anticoagulantList[0].stop_medication_date))
@@ -608,8 +606,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_JDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.anticoagulantList[0].rete_time))
-                                this.com_JDrugRete_count1.Text = TranReteTime(dto.anticoagulantList[0].rete_time);
-                            this.com_JDrugRete_time1.Text = dto.anticoagulantList[0].rete_count;
+                                this.com_JDrugRete_time1.Text = TranReteTime(dto.anticoagulantList[0].rete_time);
+                            this.com_JDrugRete_count1.Text = dto.anticoagulantList[0].rete_count;
                             this.txt_JDrugdDose1.Text = dto.anticoagulantList[0].dose;
                         }
                         if (this.com_JDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.anticoagulantList[0].stop_medication_date))
@@ -620,8 +618,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_JDrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.anticoagulantList[1].rete_time))
-                                this.com_JDrugRete_count2.Text = TranReteTime(dto.anticoagulantList[1].rete_time);
-                            this.com_JDrugRete_time2.Text = dto.anticoagulantList[1].rete_count;
+                                this.com_JDrugRete_time2.Text = TranReteTime(dto.anticoagulantList[1].rete_time);
+                            this.com_JDrugRete_count2.Text = dto.anticoagulantList[1].rete_count;
                             this.txt_JDrugdDose2.Text = dto.anticoagulantList[1].dose;
                         }
                         if (this.com_JDrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.anticoagulantList[1].stop_medication_date))
@@ -638,8 +636,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_JDrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.anticoagulantList[0].rete_time))
-                                this.com_JDrugRete_count1.Text = TranReteTime(dto.anticoagulantList[0].rete_time);
-                            this.com_JDrugRete_time1.Text = dto.anticoagulantList[0].rete_count;
+                                this.com_JDrugRete_time1.Text = TranReteTime(dto.anticoagulantList[0].rete_time);
+                            this.com_JDrugRete_count1.Text = dto.anticoagulantList[0].rete_count;
                             this.txt_JDrugdDose1.Text = dto.anticoagulantList[0].dose;
                         }
                         if (this.com_JDrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.anticoagulantList[0].stop_medication_date))
@@ -650,8 +648,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_JDrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.anticoagulantList[1].rete_time))
-                                this.com_JDrugRete_count2.Text = TranReteTime(dto.anticoagulantList[1].rete_time);
-                            this.com_JDrugRete_time2.Text = dto.anticoagulantList[1].rete_count;
+                                this.com_JDrugRete_time2.Text = TranReteTime(dto.anticoagulantList[1].rete_time);
+                            this.com_JDrugRete_count2.Text = dto.anticoagulantList[1].rete_count;
                             this.txt_JDrugdDose2.Text = dto.anticoagulantList[1].dose;
                         }
                         if (this.com_JDrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.anticoagulantList[1].stop_medication_date))
@@ -662,8 +660,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_JDrugStatus3.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.anticoagulantList[2].rete_time))
-                                this.com_JDrugRete_count3.Text = TranReteTime(dto.anticoagulantList[2].rete_time);
-                            this.com_JDrugRete_time3.Text = dto.anticoagulantList[2].rete_count;
+                                this.com_JDrugRete_time3.Text = TranReteTime(dto.anticoagulantList[2].rete_time);
+                            this.com_JDrugRete_count3.Text = dto.anticoagulantList[2].rete_count;
                             this.txt_JDrugdDose3.Text = dto.anticoagulantList[2].dose;
                         }
                         if (this.com_JDrugStatus3.Text == "已停药" && !string.IsNullOrEmpty(dto.anticoagulantList[2].stop_medication_date))
@@ -688,8 +686,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_ODrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.diureticsList[0].rete_time))
-                                this.com_ODrugRete_count1.Text = TranReteTime(dto.diureticsList[0].rete_time);
-                            this.com_ODrugRete_time1.Text = dto.diureticsList[0].rete_count;
+                                this.com_ODrugRete_time1.Text = TranReteTime(dto.diureticsList[0].rete_time);
+                            this.com_ODrugRete_count1.Text = dto.diureticsList[0].rete_count;
                             this.txt_ODrugdDose1.Text = dto.diureticsList[0].dose;
                         }
                         if (this.com_ODrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.diureticsList[0].stop_medication_date))
@@ -705,8 +703,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_ODrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.diureticsList[0].rete_time))
-                                this.com_ODrugRete_count1.Text = TranReteTime(dto.diureticsList[0].rete_time);
-                            this.com_ODrugRete_time1.Text = dto.diureticsList[0].rete_count;
+                                this.com_ODrugRete_time1.Text = TranReteTime(dto.diureticsList[0].rete_time);
+                            this.com_ODrugRete_count1.Text = dto.diureticsList[0].rete_count;
                             this.txt_ODrugdDose1.Text = dto.diureticsList[0].dose;
                         }
                         if (this.com_ODrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.diureticsList[0].stop_medication_date))
@@ -717,8 +715,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_ODrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.diureticsList[1].rete_time))
-                                this.com_ODrugRete_count2.Text = TranReteTime(dto.diureticsList[1].rete_time);
-                            this.com_ODrugRete_time2.Text = dto.diureticsList[1].rete_count;
+                                this.com_ODrugRete_time2.Text = TranReteTime(dto.diureticsList[1].rete_time);
+                            this.com_ODrugRete_count2.Text = dto.diureticsList[1].rete_count;
                             this.txt_ODrugdDose2.Text = dto.diureticsList[1].dose;
                         }
                         if (this.com_ODrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.diureticsList[1].stop_medication_date))
@@ -736,8 +734,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_ODrugStatus1.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.diureticsList[0].rete_time))
-                                this.com_ODrugRete_count1.Text = TranReteTime(dto.diureticsList[0].rete_time);
-                            this.com_ODrugRete_time1.Text = dto.diureticsList[0].rete_count;
+                                this.com_ODrugRete_time1.Text = TranReteTime(dto.diureticsList[0].rete_time);
+                            this.com_ODrugRete_count1.Text = dto.diureticsList[0].rete_count;
                             this.txt_ODrugdDose1.Text = dto.diureticsList[0].dose;
                         }
                         if (this.com_ODrugStatus1.Text == "已停药" && !string.IsNullOrEmpty(dto.diureticsList[0].stop_medication_date))
@@ -748,8 +746,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_ODrugStatus2.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.diureticsList[1].rete_time))
-                                this.com_ODrugRete_count2.Text = TranReteTime(dto.diureticsList[1].rete_time);
-                            this.com_ODrugRete_time2.Text = dto.diureticsList[1].rete_count;
+                                this.com_ODrugRete_time2.Text = TranReteTime(dto.diureticsList[1].rete_time);
+                            this.com_ODrugRete_count2.Text = dto.diureticsList[1].rete_count;
                             this.txt_ODrugdDose2.Text = dto.diureticsList[1].dose;
                         }
                         if (this.com_ODrugStatus2.Text == "已停药" && !string.IsNullOrEmpty(dto.diureticsList[1].stop_medication_date))
@@ -760,8 +758,8 @@ namespace HL_FristAidPlatform_FollowUp
                         if (this.com_ODrugStatus3.Text == "正在服用")
                         {
                             if (!string.IsNullOrEmpty(dto.diureticsList[2].rete_time))
-                                this.com_ODrugRete_count3.Text = TranReteTime(dto.diureticsList[2].rete_time);
-                            this.com_ODrugRete_time3.Text = dto.diureticsList[2].rete_count;
+                                this.com_ODrugRete_time3.Text = TranReteTime(dto.diureticsList[2].rete_time);
+                            this.com_ODrugRete_count3.Text = dto.diureticsList[2].rete_count;
                             this.txt_ODrugdDose3.Text = dto.diureticsList[2].dose;
                         }
                         if (this.com_ODrugStatus3.Text == "已停药" && !string.IsNullOrEmpty(dto.diureticsList[2].stop_medication_date))

@@ -60,9 +60,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_B3.Controls.Add(this.labelControl224);
             this.panel_B3.Controls.Add(this.labelControl223);
             this.panel_B3.Controls.Add(this.labelControl25);
-            this.panel_B3.Controls.Add(this.com_BDrugRete_count2);
-            this.panel_B3.Controls.Add(this.labelControl27);
             this.panel_B3.Controls.Add(this.com_BDrugRete_time2);
+            this.panel_B3.Controls.Add(this.labelControl27);
+            this.panel_B3.Controls.Add(this.com_BDrugRete_count2);
             this.panel_B3.Controls.Add(this.labelControl28);
             this.panel_B3.Controls.Add(this.txt_BDrugdDose2);
             this.panel_B3.Dock = System.Windows.Forms.DockStyle.Left;
@@ -144,19 +144,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl25.TabIndex = 21;
             this.labelControl25.Text = "次";
             // 
-            // com_BDrugRete_count2
+            // com_BDrugRete_time2
             // 
-            this.com_BDrugRete_count2.Font = new System.Drawing.Font("微软雅黑", 11.25F);
-            this.com_BDrugRete_count2.FormattingEnabled = true;
-            this.com_BDrugRete_count2.Items.AddRange(new object[] {
+            this.com_BDrugRete_time2.Font = new System.Drawing.Font("微软雅黑", 11.25F);
+            this.com_BDrugRete_time2.FormattingEnabled = true;
+            this.com_BDrugRete_time2.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_BDrugRete_count2.Location = new System.Drawing.Point(53, 3);
-            this.com_BDrugRete_count2.Name = "com_BDrugRete_count2";
-            this.com_BDrugRete_count2.Size = new System.Drawing.Size(52, 28);
-            this.com_BDrugRete_count2.TabIndex = 13;
+            this.com_BDrugRete_time2.Location = new System.Drawing.Point(53, 3);
+            this.com_BDrugRete_time2.Name = "com_BDrugRete_time2";
+            this.com_BDrugRete_time2.Size = new System.Drawing.Size(52, 28);
+            this.com_BDrugRete_time2.TabIndex = 13;
             // 
             // labelControl27
             // 
@@ -175,19 +175,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl27.TabIndex = 13;
             this.labelControl27.Text = "频次";
             // 
-            // com_BDrugRete_time2
+            // com_BDrugRete_count2
             // 
-            this.com_BDrugRete_time2.Font = new System.Drawing.Font("微软雅黑", 11.25F);
-            this.com_BDrugRete_time2.FormattingEnabled = true;
-            this.com_BDrugRete_time2.Items.AddRange(new object[] {
+            this.com_BDrugRete_count2.Font = new System.Drawing.Font("微软雅黑", 11.25F);
+            this.com_BDrugRete_count2.FormattingEnabled = true;
+            this.com_BDrugRete_count2.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_BDrugRete_time2.Location = new System.Drawing.Point(106, 3);
-            this.com_BDrugRete_time2.Name = "com_BDrugRete_time2";
-            this.com_BDrugRete_time2.Size = new System.Drawing.Size(48, 28);
-            this.com_BDrugRete_time2.TabIndex = 14;
+            this.com_BDrugRete_count2.Location = new System.Drawing.Point(106, 3);
+            this.com_BDrugRete_count2.Name = "com_BDrugRete_count2";
+            this.com_BDrugRete_count2.Size = new System.Drawing.Size(48, 28);
+            this.com_BDrugRete_count2.TabIndex = 14;
             // 
             // labelControl28
             // 
@@ -445,9 +445,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_B5.Controls.Add(this.labelControl228);
             this.panel_B5.Controls.Add(this.labelControl227);
             this.panel_B5.Controls.Add(this.labelControl31);
-            this.panel_B5.Controls.Add(this.com_BDrugRete_count3);
-            this.panel_B5.Controls.Add(this.labelControl21);
             this.panel_B5.Controls.Add(this.com_BDrugRete_time3);
+            this.panel_B5.Controls.Add(this.labelControl21);
+            this.panel_B5.Controls.Add(this.com_BDrugRete_count3);
             this.panel_B5.Controls.Add(this.labelControl22);
             this.panel_B5.Controls.Add(this.txt_BDrugdDose3);
             this.panel_B5.Dock = System.Windows.Forms.DockStyle.Left;
@@ -529,19 +529,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl31.TabIndex = 22;
             this.labelControl31.Text = "次";
             // 
-            // com_BDrugRete_count3
+            // com_BDrugRete_time3
             // 
-            this.com_BDrugRete_count3.Font = new System.Drawing.Font("微软雅黑", 11.25F);
-            this.com_BDrugRete_count3.FormattingEnabled = true;
-            this.com_BDrugRete_count3.Items.AddRange(new object[] {
+            this.com_BDrugRete_time3.Font = new System.Drawing.Font("微软雅黑", 11.25F);
+            this.com_BDrugRete_time3.FormattingEnabled = true;
+            this.com_BDrugRete_time3.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_BDrugRete_count3.Location = new System.Drawing.Point(53, 3);
-            this.com_BDrugRete_count3.Name = "com_BDrugRete_count3";
-            this.com_BDrugRete_count3.Size = new System.Drawing.Size(52, 28);
-            this.com_BDrugRete_count3.TabIndex = 13;
+            this.com_BDrugRete_time3.Location = new System.Drawing.Point(53, 3);
+            this.com_BDrugRete_time3.Name = "com_BDrugRete_time3";
+            this.com_BDrugRete_time3.Size = new System.Drawing.Size(52, 28);
+            this.com_BDrugRete_time3.TabIndex = 13;
             // 
             // labelControl21
             // 
@@ -560,19 +560,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl21.TabIndex = 13;
             this.labelControl21.Text = "频次";
             // 
-            // com_BDrugRete_time3
+            // com_BDrugRete_count3
             // 
-            this.com_BDrugRete_time3.Font = new System.Drawing.Font("微软雅黑", 11.25F);
-            this.com_BDrugRete_time3.FormattingEnabled = true;
-            this.com_BDrugRete_time3.Items.AddRange(new object[] {
+            this.com_BDrugRete_count3.Font = new System.Drawing.Font("微软雅黑", 11.25F);
+            this.com_BDrugRete_count3.FormattingEnabled = true;
+            this.com_BDrugRete_count3.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_BDrugRete_time3.Location = new System.Drawing.Point(106, 3);
-            this.com_BDrugRete_time3.Name = "com_BDrugRete_time3";
-            this.com_BDrugRete_time3.Size = new System.Drawing.Size(48, 28);
-            this.com_BDrugRete_time3.TabIndex = 14;
+            this.com_BDrugRete_count3.Location = new System.Drawing.Point(106, 3);
+            this.com_BDrugRete_count3.Name = "com_BDrugRete_count3";
+            this.com_BDrugRete_count3.Size = new System.Drawing.Size(48, 28);
+            this.com_BDrugRete_count3.TabIndex = 14;
             // 
             // labelControl22
             // 

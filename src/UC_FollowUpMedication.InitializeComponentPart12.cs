@@ -107,9 +107,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_A1.Controls.Add(this.labelControl213);
             this.panel_A1.Controls.Add(this.labelControl209);
             this.panel_A1.Controls.Add(this.labelControl5);
-            this.panel_A1.Controls.Add(this.com_ADrugRete_count1);
-            this.panel_A1.Controls.Add(this.labelControl3);
             this.panel_A1.Controls.Add(this.com_ADrugRete_time1);
+            this.panel_A1.Controls.Add(this.labelControl3);
+            this.panel_A1.Controls.Add(this.com_ADrugRete_count1);
             this.panel_A1.Controls.Add(this.labelControl4);
             this.panel_A1.Controls.Add(this.txt_ADrugdDose1);
             this.panel_A1.Dock = System.Windows.Forms.DockStyle.Left;
@@ -183,19 +183,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl5.TabIndex = 17;
             this.labelControl5.Text = "次";
             // 
-            // com_ADrugRete_count1
+            // com_ADrugRete_time1
             // 
-            this.com_ADrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_ADrugRete_count1.FormattingEnabled = true;
-            this.com_ADrugRete_count1.Items.AddRange(new object[] {
+            this.com_ADrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_ADrugRete_time1.FormattingEnabled = true;
+            this.com_ADrugRete_time1.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_ADrugRete_count1.Location = new System.Drawing.Point(53, 4);
-            this.com_ADrugRete_count1.Name = "com_ADrugRete_count1";
-            this.com_ADrugRete_count1.Size = new System.Drawing.Size(52, 28);
-            this.com_ADrugRete_count1.TabIndex = 13;
+            this.com_ADrugRete_time1.Location = new System.Drawing.Point(53, 4);
+            this.com_ADrugRete_time1.Name = "com_ADrugRete_time1";
+            this.com_ADrugRete_time1.Size = new System.Drawing.Size(52, 28);
+            this.com_ADrugRete_time1.TabIndex = 13;
             // 
             // labelControl3
             // 
@@ -212,19 +212,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl3.TabIndex = 13;
             this.labelControl3.Text = "频次";
             // 
-            // com_ADrugRete_time1
+            // com_ADrugRete_count1
             // 
-            this.com_ADrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_ADrugRete_time1.FormattingEnabled = true;
-            this.com_ADrugRete_time1.Items.AddRange(new object[] {
+            this.com_ADrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_ADrugRete_count1.FormattingEnabled = true;
+            this.com_ADrugRete_count1.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_ADrugRete_time1.Location = new System.Drawing.Point(106, 4);
-            this.com_ADrugRete_time1.Name = "com_ADrugRete_time1";
-            this.com_ADrugRete_time1.Size = new System.Drawing.Size(48, 28);
-            this.com_ADrugRete_time1.TabIndex = 14;
+            this.com_ADrugRete_count1.Location = new System.Drawing.Point(106, 4);
+            this.com_ADrugRete_count1.Name = "com_ADrugRete_count1";
+            this.com_ADrugRete_count1.Size = new System.Drawing.Size(48, 28);
+            this.com_ADrugRete_count1.TabIndex = 14;
             // 
             // labelControl4
             // 
@@ -480,9 +480,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_A3.Controls.Add(this.labelControl210);
             this.panel_A3.Controls.Add(this.labelControl212);
             this.panel_A3.Controls.Add(this.labelControl6);
-            this.panel_A3.Controls.Add(this.com_ADrugRete_count2);
-            this.panel_A3.Controls.Add(this.labelControl8);
             this.panel_A3.Controls.Add(this.com_ADrugRete_time2);
+            this.panel_A3.Controls.Add(this.labelControl8);
+            this.panel_A3.Controls.Add(this.com_ADrugRete_count2);
             this.panel_A3.Controls.Add(this.labelControl9);
             this.panel_A3.Controls.Add(this.txt_ADrugdDose2);
             this.panel_A3.Dock = System.Windows.Forms.DockStyle.Left;
@@ -556,19 +556,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl6.TabIndex = 18;
             this.labelControl6.Text = "次";
             // 
-            // com_ADrugRete_count2
+            // com_ADrugRete_time2
             // 
-            this.com_ADrugRete_count2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_ADrugRete_count2.FormattingEnabled = true;
-            this.com_ADrugRete_count2.Items.AddRange(new object[] {
+            this.com_ADrugRete_time2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_ADrugRete_time2.FormattingEnabled = true;
+            this.com_ADrugRete_time2.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_ADrugRete_count2.Location = new System.Drawing.Point(53, 3);
-            this.com_ADrugRete_count2.Name = "com_ADrugRete_count2";
-            this.com_ADrugRete_count2.Size = new System.Drawing.Size(52, 28);
-            this.com_ADrugRete_count2.TabIndex = 13;
+            this.com_ADrugRete_time2.Location = new System.Drawing.Point(53, 3);
+            this.com_ADrugRete_time2.Name = "com_ADrugRete_time2";
+            this.com_ADrugRete_time2.Size = new System.Drawing.Size(52, 28);
+            this.com_ADrugRete_time2.TabIndex = 13;
             // 
             // labelControl8
             // 
@@ -585,19 +585,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl8.TabIndex = 13;
             this.labelControl8.Text = "频次";
             // 
-            // com_ADrugRete_time2
+            // com_ADrugRete_count2
             // 
-            this.com_ADrugRete_time2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_ADrugRete_time2.FormattingEnabled = true;
-            this.com_ADrugRete_time2.Items.AddRange(new object[] {
+            this.com_ADrugRete_count2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_ADrugRete_count2.FormattingEnabled = true;
+            this.com_ADrugRete_count2.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_ADrugRete_time2.Location = new System.Drawing.Point(106, 3);
-            this.com_ADrugRete_time2.Name = "com_ADrugRete_time2";
-            this.com_ADrugRete_time2.Size = new System.Drawing.Size(48, 28);
-            this.com_ADrugRete_time2.TabIndex = 14;
+            this.com_ADrugRete_count2.Location = new System.Drawing.Point(106, 3);
+            this.com_ADrugRete_count2.Name = "com_ADrugRete_count2";
+            this.com_ADrugRete_count2.Size = new System.Drawing.Size(48, 28);
+            this.com_ADrugRete_count2.TabIndex = 14;
             // 
             // labelControl9
             // 

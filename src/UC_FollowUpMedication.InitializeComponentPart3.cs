@@ -173,9 +173,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_H5.Controls.Add(this.labelControl282);
             this.panel_H5.Controls.Add(this.labelControl280);
             this.panel_H5.Controls.Add(this.labelControl146);
-            this.panel_H5.Controls.Add(this.com_ODrugRete_count2);
-            this.panel_H5.Controls.Add(this.labelControl142);
             this.panel_H5.Controls.Add(this.com_ODrugRete_time2);
+            this.panel_H5.Controls.Add(this.labelControl142);
+            this.panel_H5.Controls.Add(this.com_ODrugRete_count2);
             this.panel_H5.Controls.Add(this.labelControl143);
             this.panel_H5.Controls.Add(this.txt_ODrugdDose2);
             this.panel_H5.Dock = System.Windows.Forms.DockStyle.Left;
@@ -257,19 +257,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl146.TabIndex = 36;
             this.labelControl146.Text = "次";
             // 
-            // com_ODrugRete_count2
+            // com_ODrugRete_time2
             // 
-            this.com_ODrugRete_count2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_ODrugRete_count2.FormattingEnabled = true;
-            this.com_ODrugRete_count2.Items.AddRange(new object[] {
+            this.com_ODrugRete_time2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_ODrugRete_time2.FormattingEnabled = true;
+            this.com_ODrugRete_time2.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_ODrugRete_count2.Location = new System.Drawing.Point(54, 4);
-            this.com_ODrugRete_count2.Name = "com_ODrugRete_count2";
-            this.com_ODrugRete_count2.Size = new System.Drawing.Size(51, 28);
-            this.com_ODrugRete_count2.TabIndex = 13;
+            this.com_ODrugRete_time2.Location = new System.Drawing.Point(54, 4);
+            this.com_ODrugRete_time2.Name = "com_ODrugRete_time2";
+            this.com_ODrugRete_time2.Size = new System.Drawing.Size(51, 28);
+            this.com_ODrugRete_time2.TabIndex = 13;
             // 
             // labelControl142
             // 
@@ -288,19 +288,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl142.TabIndex = 13;
             this.labelControl142.Text = "频次";
             // 
-            // com_ODrugRete_time2
+            // com_ODrugRete_count2
             // 
-            this.com_ODrugRete_time2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_ODrugRete_time2.FormattingEnabled = true;
-            this.com_ODrugRete_time2.Items.AddRange(new object[] {
+            this.com_ODrugRete_count2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_ODrugRete_count2.FormattingEnabled = true;
+            this.com_ODrugRete_count2.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_ODrugRete_time2.Location = new System.Drawing.Point(106, 4);
-            this.com_ODrugRete_time2.Name = "com_ODrugRete_time2";
-            this.com_ODrugRete_time2.Size = new System.Drawing.Size(49, 28);
-            this.com_ODrugRete_time2.TabIndex = 14;
+            this.com_ODrugRete_count2.Location = new System.Drawing.Point(106, 4);
+            this.com_ODrugRete_count2.Name = "com_ODrugRete_count2";
+            this.com_ODrugRete_count2.Size = new System.Drawing.Size(49, 28);
+            this.com_ODrugRete_count2.TabIndex = 14;
             // 
             // labelControl143
             // 
@@ -642,9 +642,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_G1.Controls.Add(this.labelControl266);
             this.panel_G1.Controls.Add(this.labelControl265);
             this.panel_G1.Controls.Add(this.labelControl114);
-            this.panel_G1.Controls.Add(this.com_JDrugRete_count1);
-            this.panel_G1.Controls.Add(this.labelControl128);
             this.panel_G1.Controls.Add(this.com_JDrugRete_time1);
+            this.panel_G1.Controls.Add(this.labelControl128);
+            this.panel_G1.Controls.Add(this.com_JDrugRete_count1);
             this.panel_G1.Controls.Add(this.labelControl130);
             this.panel_G1.Controls.Add(this.txt_JDrugdDose1);
             this.panel_G1.Dock = System.Windows.Forms.DockStyle.Left;
@@ -726,19 +726,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl114.TabIndex = 31;
             this.labelControl114.Text = "次";
             // 
-            // com_JDrugRete_count1
+            // com_JDrugRete_time1
             // 
-            this.com_JDrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_JDrugRete_count1.FormattingEnabled = true;
-            this.com_JDrugRete_count1.Items.AddRange(new object[] {
+            this.com_JDrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_JDrugRete_time1.FormattingEnabled = true;
+            this.com_JDrugRete_time1.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_JDrugRete_count1.Location = new System.Drawing.Point(54, 4);
-            this.com_JDrugRete_count1.Name = "com_JDrugRete_count1";
-            this.com_JDrugRete_count1.Size = new System.Drawing.Size(50, 28);
-            this.com_JDrugRete_count1.TabIndex = 13;
+            this.com_JDrugRete_time1.Location = new System.Drawing.Point(54, 4);
+            this.com_JDrugRete_time1.Name = "com_JDrugRete_time1";
+            this.com_JDrugRete_time1.Size = new System.Drawing.Size(50, 28);
+            this.com_JDrugRete_time1.TabIndex = 13;
             // 
             // labelControl128
             // 
@@ -757,19 +757,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl128.TabIndex = 13;
             this.labelControl128.Text = "频次";
             // 
-            // com_JDrugRete_time1
+            // com_JDrugRete_count1
             // 
-            this.com_JDrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_JDrugRete_time1.FormattingEnabled = true;
-            this.com_JDrugRete_time1.Items.AddRange(new object[] {
+            this.com_JDrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_JDrugRete_count1.FormattingEnabled = true;
+            this.com_JDrugRete_count1.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_JDrugRete_time1.Location = new System.Drawing.Point(106, 4);
-            this.com_JDrugRete_time1.Name = "com_JDrugRete_time1";
-            this.com_JDrugRete_time1.Size = new System.Drawing.Size(49, 28);
-            this.com_JDrugRete_time1.TabIndex = 14;
+            this.com_JDrugRete_count1.Location = new System.Drawing.Point(106, 4);
+            this.com_JDrugRete_count1.Name = "com_JDrugRete_count1";
+            this.com_JDrugRete_count1.Size = new System.Drawing.Size(49, 28);
+            this.com_JDrugRete_count1.TabIndex = 14;
             // 
             // labelControl130
             // 

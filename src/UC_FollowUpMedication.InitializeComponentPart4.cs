@@ -242,9 +242,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_G3.Controls.Add(this.labelControl270);
             this.panel_G3.Controls.Add(this.labelControl269);
             this.panel_G3.Controls.Add(this.labelControl120);
-            this.panel_G3.Controls.Add(this.com_JDrugRete_count2);
-            this.panel_G3.Controls.Add(this.labelControl122);
             this.panel_G3.Controls.Add(this.com_JDrugRete_time2);
+            this.panel_G3.Controls.Add(this.labelControl122);
+            this.panel_G3.Controls.Add(this.com_JDrugRete_count2);
             this.panel_G3.Controls.Add(this.labelControl123);
             this.panel_G3.Controls.Add(this.txt_JDrugdDose2);
             this.panel_G3.Dock = System.Windows.Forms.DockStyle.Left;
@@ -326,19 +326,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl120.TabIndex = 32;
             this.labelControl120.Text = "次";
             // 
-            // com_JDrugRete_count2
+            // com_JDrugRete_time2
             // 
-            this.com_JDrugRete_count2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_JDrugRete_count2.FormattingEnabled = true;
-            this.com_JDrugRete_count2.Items.AddRange(new object[] {
+            this.com_JDrugRete_time2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_JDrugRete_time2.FormattingEnabled = true;
+            this.com_JDrugRete_time2.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_JDrugRete_count2.Location = new System.Drawing.Point(54, 4);
-            this.com_JDrugRete_count2.Name = "com_JDrugRete_count2";
-            this.com_JDrugRete_count2.Size = new System.Drawing.Size(50, 28);
-            this.com_JDrugRete_count2.TabIndex = 13;
+            this.com_JDrugRete_time2.Location = new System.Drawing.Point(54, 4);
+            this.com_JDrugRete_time2.Name = "com_JDrugRete_time2";
+            this.com_JDrugRete_time2.Size = new System.Drawing.Size(50, 28);
+            this.com_JDrugRete_time2.TabIndex = 13;
             // 
             // labelControl122
             // 
@@ -357,19 +357,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl122.TabIndex = 13;
             this.labelControl122.Text = "频次";
             // 
-            // com_JDrugRete_time2
+            // com_JDrugRete_count2
             // 
-            this.com_JDrugRete_time2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_JDrugRete_time2.FormattingEnabled = true;
-            this.com_JDrugRete_time2.Items.AddRange(new object[] {
+            this.com_JDrugRete_count2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_JDrugRete_count2.FormattingEnabled = true;
+            this.com_JDrugRete_count2.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_JDrugRete_time2.Location = new System.Drawing.Point(106, 4);
-            this.com_JDrugRete_time2.Name = "com_JDrugRete_time2";
-            this.com_JDrugRete_time2.Size = new System.Drawing.Size(49, 28);
-            this.com_JDrugRete_time2.TabIndex = 14;
+            this.com_JDrugRete_count2.Location = new System.Drawing.Point(106, 4);
+            this.com_JDrugRete_count2.Name = "com_JDrugRete_count2";
+            this.com_JDrugRete_count2.Size = new System.Drawing.Size(49, 28);
+            this.com_JDrugRete_count2.TabIndex = 14;
             // 
             // labelControl123
             // 
@@ -624,9 +624,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_G5.Controls.Add(this.labelControl272);
             this.panel_G5.Controls.Add(this.labelControl271);
             this.panel_G5.Controls.Add(this.labelControl126);
-            this.panel_G5.Controls.Add(this.com_JDrugRete_count3);
-            this.panel_G5.Controls.Add(this.labelControl116);
             this.panel_G5.Controls.Add(this.com_JDrugRete_time3);
+            this.panel_G5.Controls.Add(this.labelControl116);
+            this.panel_G5.Controls.Add(this.com_JDrugRete_count3);
             this.panel_G5.Controls.Add(this.labelControl117);
             this.panel_G5.Controls.Add(this.txt_JDrugdDose3);
             this.panel_G5.Dock = System.Windows.Forms.DockStyle.Left;
@@ -708,19 +708,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl126.TabIndex = 33;
             this.labelControl126.Text = "次";
             // 
-            // com_JDrugRete_count3
+            // com_JDrugRete_time3
             // 
-            this.com_JDrugRete_count3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_JDrugRete_count3.FormattingEnabled = true;
-            this.com_JDrugRete_count3.Items.AddRange(new object[] {
+            this.com_JDrugRete_time3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_JDrugRete_time3.FormattingEnabled = true;
+            this.com_JDrugRete_time3.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_JDrugRete_count3.Location = new System.Drawing.Point(54, 4);
-            this.com_JDrugRete_count3.Name = "com_JDrugRete_count3";
-            this.com_JDrugRete_count3.Size = new System.Drawing.Size(50, 28);
-            this.com_JDrugRete_count3.TabIndex = 13;
+            this.com_JDrugRete_time3.Location = new System.Drawing.Point(54, 4);
+            this.com_JDrugRete_time3.Name = "com_JDrugRete_time3";
+            this.com_JDrugRete_time3.Size = new System.Drawing.Size(50, 28);
+            this.com_JDrugRete_time3.TabIndex = 13;
             // 
             // labelControl116
             // 
@@ -739,19 +739,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl116.TabIndex = 13;
             this.labelControl116.Text = "频次";
             // 
-            // com_JDrugRete_time3
+            // com_JDrugRete_count3
             // 
-            this.com_JDrugRete_time3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_JDrugRete_time3.FormattingEnabled = true;
-            this.com_JDrugRete_time3.Items.AddRange(new object[] {
+            this.com_JDrugRete_count3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_JDrugRete_count3.FormattingEnabled = true;
+            this.com_JDrugRete_count3.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_JDrugRete_time3.Location = new System.Drawing.Point(106, 4);
-            this.com_JDrugRete_time3.Name = "com_JDrugRete_time3";
-            this.com_JDrugRete_time3.Size = new System.Drawing.Size(49, 28);
-            this.com_JDrugRete_time3.TabIndex = 14;
+            this.com_JDrugRete_count3.Location = new System.Drawing.Point(106, 4);
+            this.com_JDrugRete_count3.Name = "com_JDrugRete_count3";
+            this.com_JDrugRete_count3.Size = new System.Drawing.Size(49, 28);
+            this.com_JDrugRete_count3.TabIndex = 14;
             // 
             // labelControl117
             // 

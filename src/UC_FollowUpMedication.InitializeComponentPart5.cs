@@ -259,9 +259,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_F1.Controls.Add(this.labelControl257);
             this.panel_F1.Controls.Add(this.labelControl256);
             this.panel_F1.Controls.Add(this.labelControl95);
-            this.panel_F1.Controls.Add(this.com_FDrugRete_count1);
-            this.panel_F1.Controls.Add(this.labelControl109);
             this.panel_F1.Controls.Add(this.com_FDrugRete_time1);
+            this.panel_F1.Controls.Add(this.labelControl109);
+            this.panel_F1.Controls.Add(this.com_FDrugRete_count1);
             this.panel_F1.Controls.Add(this.labelControl110);
             this.panel_F1.Controls.Add(this.txt_FDrugdDose1);
             this.panel_F1.Dock = System.Windows.Forms.DockStyle.Left;
@@ -331,18 +331,18 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl95.TabIndex = 28;
             this.labelControl95.Text = "次";
 
-            // com_FDrugRete_count1
-            this.com_FDrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_FDrugRete_count1.FormattingEnabled = true;
-            this.com_FDrugRete_count1.Items.AddRange(new object[] {
+            // com_FDrugRete_time1
+            this.com_FDrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_FDrugRete_time1.FormattingEnabled = true;
+            this.com_FDrugRete_time1.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_FDrugRete_count1.Location = new System.Drawing.Point(53, 3);
-            this.com_FDrugRete_count1.Name = "com_FDrugRete_count1";
-            this.com_FDrugRete_count1.Size = new System.Drawing.Size(51, 28);
-            this.com_FDrugRete_count1.TabIndex = 13;
+            this.com_FDrugRete_time1.Location = new System.Drawing.Point(53, 3);
+            this.com_FDrugRete_time1.Name = "com_FDrugRete_time1";
+            this.com_FDrugRete_time1.Size = new System.Drawing.Size(51, 28);
+            this.com_FDrugRete_time1.TabIndex = 13;
 
             // labelControl109
             this.labelControl109.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
@@ -358,18 +358,18 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl109.TabIndex = 13;
             this.labelControl109.Text = "频次";
 
-            // com_FDrugRete_time1
-            this.com_FDrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_FDrugRete_time1.FormattingEnabled = true;
-            this.com_FDrugRete_time1.Items.AddRange(new object[] {
+            // com_FDrugRete_count1
+            this.com_FDrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_FDrugRete_count1.FormattingEnabled = true;
+            this.com_FDrugRete_count1.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_FDrugRete_time1.Location = new System.Drawing.Point(106, 3);
-            this.com_FDrugRete_time1.Name = "com_FDrugRete_time1";
-            this.com_FDrugRete_time1.Size = new System.Drawing.Size(48, 28);
-            this.com_FDrugRete_time1.TabIndex = 14;
+            this.com_FDrugRete_count1.Location = new System.Drawing.Point(106, 3);
+            this.com_FDrugRete_count1.Name = "com_FDrugRete_count1";
+            this.com_FDrugRete_count1.Size = new System.Drawing.Size(48, 28);
+            this.com_FDrugRete_count1.TabIndex = 14;
 
             // labelControl110
             this.labelControl110.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
@@ -596,9 +596,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_F3.Controls.Add(this.labelControl261);
             this.panel_F3.Controls.Add(this.labelControl260);
             this.panel_F3.Controls.Add(this.labelControl101);
-            this.panel_F3.Controls.Add(this.com_FDrugRete_count2);
-            this.panel_F3.Controls.Add(this.labelControl103);
             this.panel_F3.Controls.Add(this.com_FDrugRete_time2);
+            this.panel_F3.Controls.Add(this.labelControl103);
+            this.panel_F3.Controls.Add(this.com_FDrugRete_count2);
             this.panel_F3.Controls.Add(this.labelControl104);
             this.panel_F3.Controls.Add(this.txt_FDrugdDose2);
             this.panel_F3.Dock = System.Windows.Forms.DockStyle.Left;
@@ -668,18 +668,18 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl101.TabIndex = 29;
             this.labelControl101.Text = "次";
 
-            // com_FDrugRete_count2
-            this.com_FDrugRete_count2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_FDrugRete_count2.FormattingEnabled = true;
-            this.com_FDrugRete_count2.Items.AddRange(new object[] {
+            // com_FDrugRete_time2
+            this.com_FDrugRete_time2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_FDrugRete_time2.FormattingEnabled = true;
+            this.com_FDrugRete_time2.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_FDrugRete_count2.Location = new System.Drawing.Point(53, 4);
-            this.com_FDrugRete_count2.Name = "com_FDrugRete_count2";
-            this.com_FDrugRete_count2.Size = new System.Drawing.Size(51, 28);
-            this.com_FDrugRete_count2.TabIndex = 13;
+            this.com_FDrugRete_time2.Location = new System.Drawing.Point(53, 4);
+            this.com_FDrugRete_time2.Name = "com_FDrugRete_time2";
+            this.com_FDrugRete_time2.Size = new System.Drawing.Size(51, 28);
+            this.com_FDrugRete_time2.TabIndex = 13;
 
             // labelControl103
             this.labelControl103.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
@@ -695,18 +695,18 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl103.TabIndex = 13;
             this.labelControl103.Text = "频次";
 
-            // com_FDrugRete_time2
-            this.com_FDrugRete_time2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_FDrugRete_time2.FormattingEnabled = true;
-            this.com_FDrugRete_time2.Items.AddRange(new object[] {
+            // com_FDrugRete_count2
+            this.com_FDrugRete_count2.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_FDrugRete_count2.FormattingEnabled = true;
+            this.com_FDrugRete_count2.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_FDrugRete_time2.Location = new System.Drawing.Point(106, 4);
-            this.com_FDrugRete_time2.Name = "com_FDrugRete_time2";
-            this.com_FDrugRete_time2.Size = new System.Drawing.Size(48, 28);
-            this.com_FDrugRete_time2.TabIndex = 14;
+            this.com_FDrugRete_count2.Location = new System.Drawing.Point(106, 4);
+            this.com_FDrugRete_count2.Name = "com_FDrugRete_count2";
+            this.com_FDrugRete_count2.Size = new System.Drawing.Size(48, 28);
+            this.com_FDrugRete_count2.TabIndex = 14;
 
             // labelControl104
             this.labelControl104.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;

@@ -255,9 +255,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_F5.Controls.Add(this.labelControl263);
             this.panel_F5.Controls.Add(this.labelControl262);
             this.panel_F5.Controls.Add(this.labelControl107);
-            this.panel_F5.Controls.Add(this.com_FDrugRete_count3);
-            this.panel_F5.Controls.Add(this.labelControl97);
             this.panel_F5.Controls.Add(this.com_FDrugRete_time3);
+            this.panel_F5.Controls.Add(this.labelControl97);
+            this.panel_F5.Controls.Add(this.com_FDrugRete_count3);
             this.panel_F5.Controls.Add(this.labelControl98);
             this.panel_F5.Controls.Add(this.txt_FDrugdDose3);
             this.panel_F5.Dock = System.Windows.Forms.DockStyle.Left;
@@ -339,19 +339,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl107.TabIndex = 30;
             this.labelControl107.Text = "次";
             // 
-            // com_FDrugRete_count3
+            // com_FDrugRete_time3
             // 
-            this.com_FDrugRete_count3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_FDrugRete_count3.FormattingEnabled = true;
-            this.com_FDrugRete_count3.Items.AddRange(new object[] {
+            this.com_FDrugRete_time3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_FDrugRete_time3.FormattingEnabled = true;
+            this.com_FDrugRete_time3.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_FDrugRete_count3.Location = new System.Drawing.Point(53, 4);
-            this.com_FDrugRete_count3.Name = "com_FDrugRete_count3";
-            this.com_FDrugRete_count3.Size = new System.Drawing.Size(51, 28);
-            this.com_FDrugRete_count3.TabIndex = 13;
+            this.com_FDrugRete_time3.Location = new System.Drawing.Point(53, 4);
+            this.com_FDrugRete_time3.Name = "com_FDrugRete_time3";
+            this.com_FDrugRete_time3.Size = new System.Drawing.Size(51, 28);
+            this.com_FDrugRete_time3.TabIndex = 13;
             // 
             // labelControl97
             // 
@@ -370,19 +370,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl97.TabIndex = 13;
             this.labelControl97.Text = "频次";
             // 
-            // com_FDrugRete_time3
+            // com_FDrugRete_count3
             // 
-            this.com_FDrugRete_time3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_FDrugRete_time3.FormattingEnabled = true;
-            this.com_FDrugRete_time3.Items.AddRange(new object[] {
+            this.com_FDrugRete_count3.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_FDrugRete_count3.FormattingEnabled = true;
+            this.com_FDrugRete_count3.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_FDrugRete_time3.Location = new System.Drawing.Point(106, 4);
-            this.com_FDrugRete_time3.Name = "com_FDrugRete_time3";
-            this.com_FDrugRete_time3.Size = new System.Drawing.Size(48, 28);
-            this.com_FDrugRete_time3.TabIndex = 14;
+            this.com_FDrugRete_count3.Location = new System.Drawing.Point(106, 4);
+            this.com_FDrugRete_count3.Name = "com_FDrugRete_count3";
+            this.com_FDrugRete_count3.Size = new System.Drawing.Size(48, 28);
+            this.com_FDrugRete_count3.TabIndex = 14;
             // 
             // labelControl98
             // 
@@ -698,9 +698,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_E1.Controls.Add(this.labelControl248);
             this.panel_E1.Controls.Add(this.labelControl247);
             this.panel_E1.Controls.Add(this.labelControl76);
-            this.panel_E1.Controls.Add(this.com_EDrugRete_count1);
-            this.panel_E1.Controls.Add(this.labelControl90);
             this.panel_E1.Controls.Add(this.com_EDrugRete_time1);
+            this.panel_E1.Controls.Add(this.labelControl90);
+            this.panel_E1.Controls.Add(this.com_EDrugRete_count1);
             this.panel_E1.Controls.Add(this.labelControl91);
             this.panel_E1.Controls.Add(this.txt_EDrugdDose1);
             this.panel_E1.Dock = System.Windows.Forms.DockStyle.Left;
@@ -782,18 +782,18 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl76.TabIndex = 29;
             this.labelControl76.Text = "次";
             // 
-            // com_EDrugRete_count1
+            // com_EDrugRete_time1
             // 
-            this.com_EDrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_EDrugRete_count1.FormattingEnabled = true;
-            this.com_EDrugRete_count1.Items.AddRange(new object[] {
+            this.com_EDrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_EDrugRete_time1.FormattingEnabled = true;
+            this.com_EDrugRete_time1.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_EDrugRete_count1.Location = new System.Drawing.Point(53, 4);
-            this.com_EDrugRete_count1.Name = "com_EDrugRete_count1";
-            this.com_EDrugRete_count1.Size = new System.Drawing.Size(51, 28);
+            this.com_EDrugRete_time1.Location = new System.Drawing.Point(53, 4);
+            this.com_EDrugRete_time1.Name = "com_EDrugRete_time1";
+            this.com_EDrugRete_time1.Size = new System.Drawing.Size(51, 28);
         }
     }
 }

@@ -4,7 +4,7 @@ namespace HL_FristAidPlatform_FollowUp
     {
         private void InitializeComponentPart7()
         {
-            this.com_EDrugRete_count1.TabIndex = 13;
+            this.com_EDrugRete_time1.TabIndex = 13;
             //
             // labelControl90
             //
@@ -23,19 +23,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl90.TabIndex = 13;
             this.labelControl90.Text = "频次";
             //
-            // com_EDrugRete_time1
+            // com_EDrugRete_count1
             //
-            this.com_EDrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_EDrugRete_time1.FormattingEnabled = true;
-            this.com_EDrugRete_time1.Items.AddRange(new object[] {
+            this.com_EDrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_EDrugRete_count1.FormattingEnabled = true;
+            this.com_EDrugRete_count1.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_EDrugRete_time1.Location = new System.Drawing.Point(106, 4);
-            this.com_EDrugRete_time1.Name = "com_EDrugRete_time1";
-            this.com_EDrugRete_time1.Size = new System.Drawing.Size(48, 28);
-            this.com_EDrugRete_time1.TabIndex = 14;
+            this.com_EDrugRete_count1.Location = new System.Drawing.Point(106, 4);
+            this.com_EDrugRete_count1.Name = "com_EDrugRete_count1";
+            this.com_EDrugRete_count1.Size = new System.Drawing.Size(48, 28);
+            this.com_EDrugRete_count1.TabIndex = 14;
             //
             // labelControl91
             //
@@ -381,9 +381,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_D1.Controls.Add(this.labelControl240);
             this.panel_D1.Controls.Add(this.labelControl238);
             this.panel_D1.Controls.Add(this.labelControl57);
-            this.panel_D1.Controls.Add(this.com_DDrugRete_count1);
-            this.panel_D1.Controls.Add(this.labelControl71);
             this.panel_D1.Controls.Add(this.com_DDrugRete_time1);
+            this.panel_D1.Controls.Add(this.labelControl71);
+            this.panel_D1.Controls.Add(this.com_DDrugRete_count1);
             this.panel_D1.Controls.Add(this.labelControl72);
             this.panel_D1.Controls.Add(this.txt_DDrugdDose1);
             this.panel_D1.Dock = System.Windows.Forms.DockStyle.Left;
@@ -465,19 +465,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl57.TabIndex = 26;
             this.labelControl57.Text = "次";
             //
-            // com_DDrugRete_count1
+            // com_DDrugRete_time1
             //
-            this.com_DDrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_DDrugRete_count1.FormattingEnabled = true;
-            this.com_DDrugRete_count1.Items.AddRange(new object[] {
+            this.com_DDrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_DDrugRete_time1.FormattingEnabled = true;
+            this.com_DDrugRete_time1.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_DDrugRete_count1.Location = new System.Drawing.Point(53, 3);
-            this.com_DDrugRete_count1.Name = "com_DDrugRete_count1";
-            this.com_DDrugRete_count1.Size = new System.Drawing.Size(52, 28);
-            this.com_DDrugRete_count1.TabIndex = 13;
+            this.com_DDrugRete_time1.Location = new System.Drawing.Point(53, 3);
+            this.com_DDrugRete_time1.Name = "com_DDrugRete_time1";
+            this.com_DDrugRete_time1.Size = new System.Drawing.Size(52, 28);
+            this.com_DDrugRete_time1.TabIndex = 13;
             //
             // labelControl71
             //
@@ -496,19 +496,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl71.TabIndex = 13;
             this.labelControl71.Text = "频次";
             //
-            // com_DDrugRete_time1
+            // com_DDrugRete_count1
             //
-            this.com_DDrugRete_time1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_DDrugRete_time1.FormattingEnabled = true;
-            this.com_DDrugRete_time1.Items.AddRange(new object[] {
+            this.com_DDrugRete_count1.Font = new System.Drawing.Font("微软雅黑", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_DDrugRete_count1.FormattingEnabled = true;
+            this.com_DDrugRete_count1.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_DDrugRete_time1.Location = new System.Drawing.Point(106, 3);
-            this.com_DDrugRete_time1.Name = "com_DDrugRete_time1";
-            this.com_DDrugRete_time1.Size = new System.Drawing.Size(48, 28);
-            this.com_DDrugRete_time1.TabIndex = 14;
+            this.com_DDrugRete_count1.Location = new System.Drawing.Point(106, 3);
+            this.com_DDrugRete_count1.Name = "com_DDrugRete_count1";
+            this.com_DDrugRete_count1.Size = new System.Drawing.Size(48, 28);
+            this.com_DDrugRete_count1.TabIndex = 14;
             //
             // labelControl72
             //
@@ -760,9 +760,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_D3.Controls.Add(this.labelControl243);
             this.panel_D3.Controls.Add(this.labelControl241);
             this.panel_D3.Controls.Add(this.labelControl63);
-            this.panel_D3.Controls.Add(this.com_DDrugRete_count2);
-            this.panel_D3.Controls.Add(this.labelControl65);
             this.panel_D3.Controls.Add(this.com_DDrugRete_time2);
+            this.panel_D3.Controls.Add(this.labelControl65);
+            this.panel_D3.Controls.Add(this.com_DDrugRete_count2);
             this.panel_D3.Controls.Add(this.labelControl66);
             this.panel_D3.Controls.Add(this.txt_DDrugdDose2);
             this.panel_D3.Dock = System.Windows.Forms.DockStyle.Left;

@@ -64,19 +64,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl63.TabIndex = 27;
             this.labelControl63.Text = "次";
             // 
-            // com_DDrugRete_count2
+            // com_DDrugRete_time2
             // 
-            this.com_DDrugRete_count2.Font = new global::System.Drawing.Font("微软雅黑", 11.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_DDrugRete_count2.FormattingEnabled = true;
-            this.com_DDrugRete_count2.Items.AddRange(new object[] {
+            this.com_DDrugRete_time2.Font = new global::System.Drawing.Font("微软雅黑", 11.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_DDrugRete_time2.FormattingEnabled = true;
+            this.com_DDrugRete_time2.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_DDrugRete_count2.Location = new global::System.Drawing.Point(53, 5);
-            this.com_DDrugRete_count2.Name = "com_DDrugRete_count2";
-            this.com_DDrugRete_count2.Size = new global::System.Drawing.Size(52, 28);
-            this.com_DDrugRete_count2.TabIndex = 13;
+            this.com_DDrugRete_time2.Location = new global::System.Drawing.Point(53, 5);
+            this.com_DDrugRete_time2.Name = "com_DDrugRete_time2";
+            this.com_DDrugRete_time2.Size = new global::System.Drawing.Size(52, 28);
+            this.com_DDrugRete_time2.TabIndex = 13;
             // 
             // labelControl65
             // 
@@ -95,19 +95,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl65.TabIndex = 13;
             this.labelControl65.Text = "频次";
             // 
-            // com_DDrugRete_time2
+            // com_DDrugRete_count2
             // 
-            this.com_DDrugRete_time2.Font = new global::System.Drawing.Font("微软雅黑", 11.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_DDrugRete_time2.FormattingEnabled = true;
-            this.com_DDrugRete_time2.Items.AddRange(new object[] {
+            this.com_DDrugRete_count2.Font = new global::System.Drawing.Font("微软雅黑", 11.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_DDrugRete_count2.FormattingEnabled = true;
+            this.com_DDrugRete_count2.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_DDrugRete_time2.Location = new global::System.Drawing.Point(106, 5);
-            this.com_DDrugRete_time2.Name = "com_DDrugRete_time2";
-            this.com_DDrugRete_time2.Size = new global::System.Drawing.Size(48, 28);
-            this.com_DDrugRete_time2.TabIndex = 14;
+            this.com_DDrugRete_count2.Location = new global::System.Drawing.Point(106, 5);
+            this.com_DDrugRete_count2.Name = "com_DDrugRete_count2";
+            this.com_DDrugRete_count2.Size = new global::System.Drawing.Size(48, 28);
+            this.com_DDrugRete_count2.TabIndex = 14;
             // 
             // labelControl66
             // 
@@ -359,9 +359,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_D5.Controls.Add(this.labelControl245);
             this.panel_D5.Controls.Add(this.labelControl244);
             this.panel_D5.Controls.Add(this.labelControl69);
-            this.panel_D5.Controls.Add(this.com_DDrugRete_count3);
-            this.panel_D5.Controls.Add(this.labelControl59);
             this.panel_D5.Controls.Add(this.com_DDrugRete_time3);
+            this.panel_D5.Controls.Add(this.labelControl59);
+            this.panel_D5.Controls.Add(this.com_DDrugRete_count3);
             this.panel_D5.Controls.Add(this.labelControl60);
             this.panel_D5.Controls.Add(this.txt_DDrugdDose3);
             this.panel_D5.Dock = global::System.Windows.Forms.DockStyle.Left;
@@ -443,19 +443,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl69.TabIndex = 28;
             this.labelControl69.Text = "次";
             // 
-            // com_DDrugRete_count3
+            // com_DDrugRete_time3
             // 
-            this.com_DDrugRete_count3.Font = new global::System.Drawing.Font("微软雅黑", 11.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_DDrugRete_count3.FormattingEnabled = true;
-            this.com_DDrugRete_count3.Items.AddRange(new object[] {
+            this.com_DDrugRete_time3.Font = new global::System.Drawing.Font("微软雅黑", 11.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_DDrugRete_time3.FormattingEnabled = true;
+            this.com_DDrugRete_time3.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_DDrugRete_count3.Location = new global::System.Drawing.Point(53, 4);
-            this.com_DDrugRete_count3.Name = "com_DDrugRete_count3";
-            this.com_DDrugRete_count3.Size = new global::System.Drawing.Size(52, 28);
-            this.com_DDrugRete_count3.TabIndex = 13;
+            this.com_DDrugRete_time3.Location = new global::System.Drawing.Point(53, 4);
+            this.com_DDrugRete_time3.Name = "com_DDrugRete_time3";
+            this.com_DDrugRete_time3.Size = new global::System.Drawing.Size(52, 28);
+            this.com_DDrugRete_time3.TabIndex = 13;
             // 
             // labelControl59
             // 
@@ -474,19 +474,19 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl59.TabIndex = 13;
             this.labelControl59.Text = "频次";
             // 
-            // com_DDrugRete_time3
+            // com_DDrugRete_count3
             // 
-            this.com_DDrugRete_time3.Font = new global::System.Drawing.Font("微软雅黑", 11.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.com_DDrugRete_time3.FormattingEnabled = true;
-            this.com_DDrugRete_time3.Items.AddRange(new object[] {
+            this.com_DDrugRete_count3.Font = new global::System.Drawing.Font("微软雅黑", 11.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.com_DDrugRete_count3.FormattingEnabled = true;
+            this.com_DDrugRete_count3.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_DDrugRete_time3.Location = new global::System.Drawing.Point(106, 4);
-            this.com_DDrugRete_time3.Name = "com_DDrugRete_time3";
-            this.com_DDrugRete_time3.Size = new global::System.Drawing.Size(48, 28);
-            this.com_DDrugRete_time3.TabIndex = 14;
+            this.com_DDrugRete_count3.Location = new global::System.Drawing.Point(106, 4);
+            this.com_DDrugRete_count3.Name = "com_DDrugRete_count3";
+            this.com_DDrugRete_count3.Size = new global::System.Drawing.Size(48, 28);
+            this.com_DDrugRete_count3.TabIndex = 14;
             // 
             // labelControl60
             // 

@@ -11,9 +11,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_C1.Controls.Add(this.labelControl231);
             this.panel_C1.Controls.Add(this.labelControl229);
             this.panel_C1.Controls.Add(this.labelControl38);
-            this.panel_C1.Controls.Add(this.com_CDrugRete_count1);
-            this.panel_C1.Controls.Add(this.labelControl52);
             this.panel_C1.Controls.Add(this.com_CDrugRete_time1);
+            this.panel_C1.Controls.Add(this.labelControl52);
+            this.panel_C1.Controls.Add(this.com_CDrugRete_count1);
             this.panel_C1.Controls.Add(this.labelControl53);
             this.panel_C1.Controls.Add(this.txt_CDrugdDose1);
             this.panel_C1.Dock = DockStyle.Left;
@@ -74,17 +74,17 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl38.Size = new Size(15, 20);
             this.labelControl38.TabIndex = 23;
             this.labelControl38.Text = "次";
-            this.com_CDrugRete_count1.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.com_CDrugRete_count1.FormattingEnabled = true;
-            this.com_CDrugRete_count1.Items.AddRange(new object[] {
+            this.com_CDrugRete_time1.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.com_CDrugRete_time1.FormattingEnabled = true;
+            this.com_CDrugRete_time1.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_CDrugRete_count1.Location = new Point(53, 5);
-            this.com_CDrugRete_count1.Name = "com_CDrugRete_count1";
-            this.com_CDrugRete_count1.Size = new Size(52, 28);
-            this.com_CDrugRete_count1.TabIndex = 13;
+            this.com_CDrugRete_time1.Location = new Point(53, 5);
+            this.com_CDrugRete_time1.Name = "com_CDrugRete_time1";
+            this.com_CDrugRete_time1.Size = new Size(52, 28);
+            this.com_CDrugRete_time1.TabIndex = 13;
             this.labelControl52.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.labelControl52.Appearance.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.labelControl52.Appearance.ForeColor = Color.FromArgb(64, 64, 64);
@@ -97,17 +97,17 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl52.Size = new Size(30, 20);
             this.labelControl52.TabIndex = 13;
             this.labelControl52.Text = "频次";
-            this.com_CDrugRete_time1.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.com_CDrugRete_time1.FormattingEnabled = true;
-            this.com_CDrugRete_time1.Items.AddRange(new object[] {
+            this.com_CDrugRete_count1.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.com_CDrugRete_count1.FormattingEnabled = true;
+            this.com_CDrugRete_count1.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_CDrugRete_time1.Location = new Point(106, 5);
-            this.com_CDrugRete_time1.Name = "com_CDrugRete_time1";
-            this.com_CDrugRete_time1.Size = new Size(48, 28);
-            this.com_CDrugRete_time1.TabIndex = 14;
+            this.com_CDrugRete_count1.Location = new Point(106, 5);
+            this.com_CDrugRete_count1.Name = "com_CDrugRete_count1";
+            this.com_CDrugRete_count1.Size = new Size(48, 28);
+            this.com_CDrugRete_count1.TabIndex = 14;
             this.labelControl53.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.labelControl53.Appearance.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.labelControl53.Appearance.ForeColor = Color.FromArgb(64, 64, 64);
@@ -309,9 +309,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_C3.Controls.Add(this.labelControl233);
             this.panel_C3.Controls.Add(this.labelControl232);
             this.panel_C3.Controls.Add(this.labelControl44);
-            this.panel_C3.Controls.Add(this.com_CDrugRete_count2);
-            this.panel_C3.Controls.Add(this.labelControl46);
             this.panel_C3.Controls.Add(this.com_CDrugRete_time2);
+            this.panel_C3.Controls.Add(this.labelControl46);
+            this.panel_C3.Controls.Add(this.com_CDrugRete_count2);
             this.panel_C3.Controls.Add(this.labelControl47);
             this.panel_C3.Controls.Add(this.txt_CDrugdDose2);
             this.panel_C3.Dock = DockStyle.Left;
@@ -372,17 +372,17 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl44.Size = new Size(15, 20);
             this.labelControl44.TabIndex = 24;
             this.labelControl44.Text = "次";
-            this.com_CDrugRete_count2.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.com_CDrugRete_count2.FormattingEnabled = true;
-            this.com_CDrugRete_count2.Items.AddRange(new object[] {
+            this.com_CDrugRete_time2.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.com_CDrugRete_time2.FormattingEnabled = true;
+            this.com_CDrugRete_time2.Items.AddRange(new object[] {
             "请选择",
             "每日",
             "每周",
             "每月"});
-            this.com_CDrugRete_count2.Location = new Point(53, 3);
-            this.com_CDrugRete_count2.Name = "com_CDrugRete_count2";
-            this.com_CDrugRete_count2.Size = new Size(52, 28);
-            this.com_CDrugRete_count2.TabIndex = 13;
+            this.com_CDrugRete_time2.Location = new Point(53, 3);
+            this.com_CDrugRete_time2.Name = "com_CDrugRete_time2";
+            this.com_CDrugRete_time2.Size = new Size(52, 28);
+            this.com_CDrugRete_time2.TabIndex = 13;
             this.labelControl46.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.labelControl46.Appearance.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.labelControl46.Appearance.ForeColor = Color.FromArgb(64, 64, 64);
@@ -395,17 +395,17 @@ namespace HL_FristAidPlatform_FollowUp
             this.labelControl46.Size = new Size(30, 20);
             this.labelControl46.TabIndex = 13;
             this.labelControl46.Text = "频次";
-            this.com_CDrugRete_time2.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.com_CDrugRete_time2.FormattingEnabled = true;
-            this.com_CDrugRete_time2.Items.AddRange(new object[] {
+            this.com_CDrugRete_count2.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.com_CDrugRete_count2.FormattingEnabled = true;
+            this.com_CDrugRete_count2.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
             "4"});
-            this.com_CDrugRete_time2.Location = new Point(106, 3);
-            this.com_CDrugRete_time2.Name = "com_CDrugRete_time2";
-            this.com_CDrugRete_time2.Size = new Size(48, 28);
-            this.com_CDrugRete_time2.TabIndex = 14;
+            this.com_CDrugRete_count2.Location = new Point(106, 3);
+            this.com_CDrugRete_count2.Name = "com_CDrugRete_count2";
+            this.com_CDrugRete_count2.Size = new Size(48, 28);
+            this.com_CDrugRete_count2.TabIndex = 14;
             this.labelControl47.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.labelControl47.Appearance.Font = new Font("微软雅黑", 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.labelControl47.Appearance.ForeColor = Color.FromArgb(64, 64, 64);
@@ -607,9 +607,9 @@ namespace HL_FristAidPlatform_FollowUp
             this.panel_C5.Controls.Add(this.labelControl236);
             this.panel_C5.Controls.Add(this.labelControl235);
             this.panel_C5.Controls.Add(this.labelControl50);
-            this.panel_C5.Controls.Add(this.com_CDrugRete_count3);
-            this.panel_C5.Controls.Add(this.labelControl40);
             this.panel_C5.Controls.Add(this.com_CDrugRete_time3);
+            this.panel_C5.Controls.Add(this.labelControl40);
+            this.panel_C5.Controls.Add(this.com_CDrugRete_count3);
             this.panel_C5.Controls.Add(this.labelControl41);
             this.panel_C5.Controls.Add(this.txt_CDrugdDose3);
             this.panel_C5.Dock = DockStyle.Left;

@@ -36,8 +36,8 @@ namespace HL_FristAidPlatform_FollowUp
         /// Properties, EditValue and appearance settings do not apply to them, while TextEdit and
         /// RadioGroup in the same row do use the DevExpress API.
         /// </summary>
-        private System.Windows.Forms.ComboBox com_ADrugRete_time1;
         private System.Windows.Forms.ComboBox com_ADrugRete_count1;
+        private System.Windows.Forms.ComboBox com_ADrugRete_time1;
         private LabelControl labelControl3;
         private System.Windows.Forms.ComboBox com_ADrugStatus1;
         private LabelControl labelControl1;
@@ -82,9 +82,9 @@ namespace HL_FristAidPlatform_FollowUp
         /// on the combos, EditValue on the TextEdit. Only the TextEdit takes part in the BeginInit
         /// sequence.
         /// </summary>
-        private System.Windows.Forms.ComboBox com_ODrugRete_count3;
-        private LabelControl labelControl136;
         private System.Windows.Forms.ComboBox com_ODrugRete_time3;
+        private LabelControl labelControl136;
+        private System.Windows.Forms.ComboBox com_ODrugRete_count3;
         private LabelControl labelControl137;
         /// <summary>
         /// The dose fields in every group are spelled DrugdDose, with the extra d. A search for
@@ -106,9 +106,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl141;
         private HL_FristAidPlatform_Public.TimeControl time_O2;
         private PanelControl panel_H5;
-        private System.Windows.Forms.ComboBox com_ODrugRete_count2;
-        private LabelControl labelControl142;
         private System.Windows.Forms.ComboBox com_ODrugRete_time2;
+        private LabelControl labelControl142;
+        private System.Windows.Forms.ComboBox com_ODrugRete_count2;
         private LabelControl labelControl143;
         private TextEdit txt_ODrugdDose2;
         private PanelControl panelControl130;
@@ -130,9 +130,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl147;
         private HL_FristAidPlatform_Public.TimeControl time_O1;
         private PanelControl panel_H1;
-        private System.Windows.Forms.ComboBox com_ODrugRete_count1;
-        private LabelControl labelControl148;
         private System.Windows.Forms.ComboBox com_ODrugRete_time1;
+        private LabelControl labelControl148;
+        private System.Windows.Forms.ComboBox com_ODrugRete_count1;
         private LabelControl labelControl149;
         private TextEdit txt_ODrugdDose1;
         private PanelControl panelControl135;
@@ -162,9 +162,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl115;
         private HL_FristAidPlatform_Public.TimeControl time_J3;
         private PanelControl panel_G5;
-        private System.Windows.Forms.ComboBox com_JDrugRete_count3;
-        private LabelControl labelControl116;
         private System.Windows.Forms.ComboBox com_JDrugRete_time3;
+        private LabelControl labelControl116;
+        private System.Windows.Forms.ComboBox com_JDrugRete_count3;
         private LabelControl labelControl117;
         private TextEdit txt_JDrugdDose3;
         private PanelControl panelControl108;
@@ -184,9 +184,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl121;
         private HL_FristAidPlatform_Public.TimeControl time_J2;
         private PanelControl panel_G3;
-        private System.Windows.Forms.ComboBox com_JDrugRete_count2;
-        private LabelControl labelControl122;
         private System.Windows.Forms.ComboBox com_JDrugRete_time2;
+        private LabelControl labelControl122;
+        private System.Windows.Forms.ComboBox com_JDrugRete_count2;
         private LabelControl labelControl123;
         private TextEdit txt_JDrugdDose2;
         private PanelControl panelControl113;
@@ -206,9 +206,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl127;
         private HL_FristAidPlatform_Public.TimeControl time_J1;
         private PanelControl panel_G1;
-        private System.Windows.Forms.ComboBox com_JDrugRete_count1;
-        private LabelControl labelControl128;
         private System.Windows.Forms.ComboBox com_JDrugRete_time1;
+        private LabelControl labelControl128;
+        private System.Windows.Forms.ComboBox com_JDrugRete_count1;
         private LabelControl labelControl130;
         private TextEdit txt_JDrugdDose1;
         private PanelControl panelControl118;
@@ -234,9 +234,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl96;
         private HL_FristAidPlatform_Public.TimeControl time_F3;
         private PanelControl panel_F5;
-        private System.Windows.Forms.ComboBox com_FDrugRete_count3;
-        private LabelControl labelControl97;
         private System.Windows.Forms.ComboBox com_FDrugRete_time3;
+        private LabelControl labelControl97;
+        private System.Windows.Forms.ComboBox com_FDrugRete_count3;
         private LabelControl labelControl98;
         private TextEdit txt_FDrugdDose3;
         private PanelControl panelControl90;
@@ -251,9 +251,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl102;
         private HL_FristAidPlatform_Public.TimeControl time_F2;
         private PanelControl panel_F3;
-        private System.Windows.Forms.ComboBox com_FDrugRete_count2;
-        private LabelControl labelControl103;
         private System.Windows.Forms.ComboBox com_FDrugRete_time2;
+        private LabelControl labelControl103;
+        private System.Windows.Forms.ComboBox com_FDrugRete_count2;
         private LabelControl labelControl104;
         private TextEdit txt_FDrugdDose2;
         private PanelControl panelControl95;
@@ -274,9 +274,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl108;
         private HL_FristAidPlatform_Public.TimeControl time_F1;
         private PanelControl panel_F1;
-        private System.Windows.Forms.ComboBox com_FDrugRete_count1;
-        private LabelControl labelControl109;
         private System.Windows.Forms.ComboBox com_FDrugRete_time1;
+        private LabelControl labelControl109;
+        private System.Windows.Forms.ComboBox com_FDrugRete_count1;
         private LabelControl labelControl110;
         private TextEdit txt_FDrugdDose1;
         private PanelControl panelControl100;
@@ -299,9 +299,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl89;
         private HL_FristAidPlatform_Public.TimeControl time_E1;
         private PanelControl panel_E1;
-        private System.Windows.Forms.ComboBox com_EDrugRete_count1;
-        private LabelControl labelControl90;
         private System.Windows.Forms.ComboBox com_EDrugRete_time1;
+        private LabelControl labelControl90;
+        private System.Windows.Forms.ComboBox com_EDrugRete_count1;
         private LabelControl labelControl91;
         private TextEdit txt_EDrugdDose1;
         private System.Windows.Forms.ComboBox com_EDrugName1;
@@ -322,9 +322,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl58;
         private HL_FristAidPlatform_Public.TimeControl time_D3;
         private PanelControl panel_D5;
-        private System.Windows.Forms.ComboBox com_DDrugRete_count3;
-        private LabelControl labelControl59;
         private System.Windows.Forms.ComboBox com_DDrugRete_time3;
+        private LabelControl labelControl59;
+        private System.Windows.Forms.ComboBox com_DDrugRete_count3;
         private LabelControl labelControl60;
         private TextEdit txt_DDrugdDose3;
         private PanelControl panelControl56;
@@ -339,9 +339,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl64;
         private HL_FristAidPlatform_Public.TimeControl time_D2;
         private PanelControl panel_D3;
-        private System.Windows.Forms.ComboBox com_DDrugRete_count2;
-        private LabelControl labelControl65;
         private System.Windows.Forms.ComboBox com_DDrugRete_time2;
+        private LabelControl labelControl65;
+        private System.Windows.Forms.ComboBox com_DDrugRete_count2;
         private LabelControl labelControl66;
         private TextEdit txt_DDrugdDose2;
         private PanelControl panelControl61;
@@ -361,9 +361,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl70;
         private HL_FristAidPlatform_Public.TimeControl time_D1;
         private PanelControl panel_D1;
-        private System.Windows.Forms.ComboBox com_DDrugRete_count1;
-        private LabelControl labelControl71;
         private System.Windows.Forms.ComboBox com_DDrugRete_time1;
+        private LabelControl labelControl71;
+        private System.Windows.Forms.ComboBox com_DDrugRete_count1;
         private LabelControl labelControl72;
         private TextEdit txt_DDrugdDose1;
         private PanelControl panelControl66;
@@ -386,9 +386,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl39;
         private HL_FristAidPlatform_Public.TimeControl time_C3;
         private PanelControl panel_C5;
-        private System.Windows.Forms.ComboBox com_CDrugRete_count3;
-        private LabelControl labelControl40;
         private System.Windows.Forms.ComboBox com_CDrugRete_time3;
+        private LabelControl labelControl40;
+        private System.Windows.Forms.ComboBox com_CDrugRete_count3;
         private LabelControl labelControl41;
         private TextEdit txt_CDrugdDose3;
         private PanelControl panelControl39;
@@ -403,9 +403,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl45;
         private HL_FristAidPlatform_Public.TimeControl time_C2;
         private PanelControl panel_C3;
-        private System.Windows.Forms.ComboBox com_CDrugRete_count2;
-        private LabelControl labelControl46;
         private System.Windows.Forms.ComboBox com_CDrugRete_time2;
+        private LabelControl labelControl46;
+        private System.Windows.Forms.ComboBox com_CDrugRete_count2;
         private LabelControl labelControl47;
         private TextEdit txt_CDrugdDose2;
         private PanelControl panelControl44;
@@ -423,9 +423,9 @@ namespace HL_FristAidPlatform_FollowUp
         /// </summary>
         private PanelControl panel_C;
         private PanelControl panel_C1;
-        private System.Windows.Forms.ComboBox com_CDrugRete_count1;
-        private LabelControl labelControl52;
         private System.Windows.Forms.ComboBox com_CDrugRete_time1;
+        private LabelControl labelControl52;
+        private System.Windows.Forms.ComboBox com_CDrugRete_count1;
         private LabelControl labelControl53;
         private TextEdit txt_CDrugdDose1;
         private PanelControl panelControl49;
@@ -447,9 +447,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl20;
         private HL_FristAidPlatform_Public.TimeControl time_B3;
         private PanelControl panel_B5;
-        private System.Windows.Forms.ComboBox com_BDrugRete_count3;
-        private LabelControl labelControl21;
         private System.Windows.Forms.ComboBox com_BDrugRete_time3;
+        private LabelControl labelControl21;
+        private System.Windows.Forms.ComboBox com_BDrugRete_count3;
         private LabelControl labelControl22;
         private TextEdit txt_BDrugdDose3;
         private PanelControl panelControl22;
@@ -464,9 +464,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl26;
         private HL_FristAidPlatform_Public.TimeControl time_B2;
         private PanelControl panel_B3;
-        private System.Windows.Forms.ComboBox com_BDrugRete_count2;
-        private LabelControl labelControl27;
         private System.Windows.Forms.ComboBox com_BDrugRete_time2;
+        private LabelControl labelControl27;
+        private System.Windows.Forms.ComboBox com_BDrugRete_count2;
         private LabelControl labelControl28;
         private TextEdit txt_BDrugdDose2;
         private PanelControl panelControl27;
@@ -487,9 +487,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl32;
         private HL_FristAidPlatform_Public.TimeControl time_B1;
         private PanelControl panel_B1;
-        private System.Windows.Forms.ComboBox com_BDrugRete_count1;
-        private LabelControl labelControl33;
         private System.Windows.Forms.ComboBox com_BDrugRete_time1;
+        private LabelControl labelControl33;
+        private System.Windows.Forms.ComboBox com_BDrugRete_count1;
         private LabelControl labelControl34;
         /// <summary>
         /// In B entry 1 the dose field is declared between the count and time combos, and the entry
@@ -521,9 +521,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl13;
         private HL_FristAidPlatform_Public.TimeControl time_A3;
         private PanelControl panel_A5;
-        private System.Windows.Forms.ComboBox com_ADrugRete_count3;
-        private LabelControl labelControl14;
         private System.Windows.Forms.ComboBox com_ADrugRete_time3;
+        private LabelControl labelControl14;
+        private System.Windows.Forms.ComboBox com_ADrugRete_count3;
         private LabelControl labelControl16;
         private TextEdit txt_ADrugdDose3;
         private PanelControl panelControl17;
@@ -538,9 +538,9 @@ namespace HL_FristAidPlatform_FollowUp
         private LabelControl labelControl7;
         private HL_FristAidPlatform_Public.TimeControl time_A2;
         private PanelControl panel_A3;
-        private System.Windows.Forms.ComboBox com_ADrugRete_count2;
-        private LabelControl labelControl8;
         private System.Windows.Forms.ComboBox com_ADrugRete_time2;
+        private LabelControl labelControl8;
+        private System.Windows.Forms.ComboBox com_ADrugRete_count2;
         private LabelControl labelControl9;
         private TextEdit txt_ADrugdDose2;
         private PanelControl panelControl12;
