@@ -15,29 +15,29 @@ namespace HL_FristAidPlatform_FollowUp
         /// 抗血小板药物 1
         /// 通过名称，进行内容赋值
         /// </summary>
-        /// <param name="comboBox1"></param>
+        /// <param name="nameBox"></param>
         /// <param name="name"></param>
         /// <param name="state"></param>
-        public void AssemblyAssignmentOne(ComboBox comboBox1, string name, ComboBox comboBox2, string state)
+        public void AssemblyAssignmentOne(ComboBox nameBox, string name, ComboBox statusBox, string state)
         {
-            comboBox1.Text = name;
+            nameBox.Text = name;
             // The status box holds display text, not the code. Saving reads it back from Text
             // through TextTranState, so these texts are what that conversion receives.
-            comboBox2.Text = TranText(state);
+            statusBox.Text = TranText(state);
         }
 
         /// <summary>
         /// 抗血小板药物 2
         /// 通过名称，进行内容赋值
         /// </summary>
-        /// <param name="comboBox1"></param>
+        /// <param name="nameBox"></param>
         /// <param name="name"></param>
         /// <param name="state"></param>
-        public void AssemblyAssignmentTwo(ComboBox comboBox1, string name, ComboBox comboBox2, string state)
+        public void AssemblyAssignmentTwo(ComboBox nameBox, string name, ComboBox statusBox, string state)
         {
-            comboBox1.Text = name;
+            nameBox.Text = name;
             // Same body as AssemblyAssignmentOne. The two differ only by name.
-            comboBox2.Text = TranText(state);
+            statusBox.Text = TranText(state);
         }
 
         /// <summary>
@@ -463,7 +463,7 @@ namespace HL_FristAidPlatform_FollowUp
         /// Fills the identity fields, name and status of one drug row. Name and status are read
         /// from the combo boxes' Text, not from a selected item.
         /// </summary>
-        public void GrabMedicationOne(FollowUpMedicationInfoDTO dto, string type, ComboBox comboBox1, ComboBox comboBox2)
+        public void GrabMedicationOne(FollowUpMedicationInfoDTO dto, string type, ComboBox nameBox, ComboBox statusBox)
         {
 
             // The same code is passed with the name text to TextTranValueOfName, so a row's group
@@ -471,16 +471,16 @@ namespace HL_FristAidPlatform_FollowUp
             dto.type = type;
             dto.registerId = registerId;
             dto.month = month;
-            dto.name = TextTranValueOfName(type, comboBox1.Text);
-            dto.status = TextTranState(comboBox2.Text);
+            dto.name = TextTranValueOfName(type, nameBox.Text);
+            dto.status = TextTranState(statusBox.Text);
         }
 
-        public void GrabMedicationTwo(FollowUpMedicationInfoDTO dto, ComboBox comboBox1, ComboBox comboBox2, DevExpress.XtraEditors.TextEdit textEdit)
+        public void GrabMedicationTwo(FollowUpMedicationInfoDTO dto, ComboBox countBox, ComboBox timeBox, DevExpress.XtraEditors.TextEdit textEdit)
         {
-            dto.rete_count = comboBox1.Text;
+            dto.rete_count = countBox.Text;
             // Only rete_time goes through TextTranReteTime. rete_count and dose are sent exactly
             // as typed, with no check that they are numbers.
-            dto.rete_time = TextTranReteTime(comboBox2.Text);
+            dto.rete_time = TextTranReteTime(timeBox.Text);
             dto.dose = textEdit.Text;
         }
 
