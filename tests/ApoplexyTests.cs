@@ -10,7 +10,7 @@ using Xunit;
 
 namespace HL_FristAidPlatform_FollowUp.Tests
 {
-    /// <summary>J7, J8, J9, J12: the stroke health-archive list, the stroke follow-up detail, its next date and side views.</summary>
+    /// <summary>The stroke health-archive list, the stroke follow-up detail, its next date and side views.</summary>
     public class ApoplexyTests
     {
         private static string Unique(string prefix)

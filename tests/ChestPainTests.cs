@@ -11,7 +11,7 @@ using Xunit;
 
 namespace HL_FristAidPlatform_FollowUp.Tests
 {
-    /// <summary>J2, J3, J10, J11: the chest-pain follow-up list, its detail, medication and risk factors.</summary>
+    /// <summary>The chest-pain follow-up list, its detail, medication and risk factors.</summary>
     public class ChestPainTests
     {
         private static string Day(int offset)

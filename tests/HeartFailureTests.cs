@@ -10,7 +10,7 @@ using Xunit;
 
 namespace HL_FristAidPlatform_FollowUp.Tests
 {
-    /// <summary>J4, J5: the heart-failure follow-up list and detail, and adding a patient.</summary>
+    /// <summary>The heart-failure follow-up list and detail, and adding a patient.</summary>
     public class HeartFailureTests
     {
         private static T OpenForm<T>() where T : Form

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace HL_FristAidPlatform_FollowUp.Tests
 {
-    /// <summary>J1: the start signs in from the settings and opens the named follow-up list.</summary>
+    /// <summary>The start signs in from the settings and opens the named follow-up list.</summary>
     public class StartTests
     {
         private static Form Start(params string[] args)

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace HL_FristAidPlatform_FollowUp.Tests
 {
-    /// <summary>J6: follow-up plan templates (Form_FollowUpTemplate_ChestPain).</summary>
+    /// <summary>Follow-up plan templates (Form_FollowUpTemplate_ChestPain).</summary>
     public class TemplateTests
     {
         private static int RowOf(GridView view, string field, string value)
