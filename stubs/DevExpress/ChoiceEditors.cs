@@ -298,16 +298,10 @@ namespace DevExpress.XtraEditors
         {
             values.Clear();
             Box.Items.Clear();
-            DataTable table = Properties.DataSource as DataTable;
-            string valueMember = Properties.ValueMember, displayMember = Properties.DisplayMember;
-            if (table != null && valueMember != null && displayMember != null
-                && table.Columns.Contains(valueMember) && table.Columns.Contains(displayMember))
+            foreach (DataRow row in Properties.Rows())
             {
-                foreach (DataRow row in table.Rows)
-                {
-                    values.Add(row[valueMember]);
-                    Box.Items.Add(Convert.ToString(row[displayMember]));
-                }
+                values.Add(row[Properties.ValueMember]);
+                Box.Items.Add(Convert.ToString(row[Properties.DisplayMember]));
             }
             ShowValue();
         }

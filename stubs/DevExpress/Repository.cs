@@ -101,16 +101,24 @@ namespace DevExpress.XtraEditors.Repository
             set { nullText = value; Changed?.Invoke(); }
         }
 
+        /// <summary>The rows of DataSource, none unless it is a table holding both members.</summary>
+        internal IEnumerable<DataRow> Rows()
+        {
+            DataTable table = dataSource as DataTable;
+            if (table != null && valueMember != null && displayMember != null
+                && table.Columns.Contains(valueMember) && table.Columns.Contains(displayMember))
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    yield return row;
+                }
+            }
+        }
+
         /// <summary>The ValueMember of the first row whose DisplayMember is the text; null when none is.</summary>
         public object GetKeyValueByDisplayText(string displayText)
         {
-            DataTable table = dataSource as DataTable;
-            if (table == null || valueMember == null || displayMember == null
-                || !table.Columns.Contains(valueMember) || !table.Columns.Contains(displayMember))
-            {
-                return null;
-            }
-            foreach (DataRow row in table.Rows)
+            foreach (DataRow row in Rows())
             {
                 if (Convert.ToString(row[displayMember]) == displayText)
                 {
