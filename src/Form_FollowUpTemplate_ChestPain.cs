@@ -198,6 +198,7 @@ namespace HL_FristAidPlatform_FollowUp
         private void simpleButton_apply_Click(object sender, EventArgs e)
         {
             bool success = false;
+            bool failed = false;
             if (gridView1.DataRowCount > 0)
             {
                 int row = gridView1.GetSelectedRows()[0];
@@ -217,13 +218,13 @@ namespace HL_FristAidPlatform_FollowUp
                         {
                             
                             dTlyOutcome = DBHelpClass.Get(string.Format("api/service/T_Service_EMR_PatientOutcome/GetByPatientGuidAndReportType?patientGuid={0}&reportType={1}", pGuid, 9));
-                            // This reads row 0 with no row-count check. A patient with no outcome
-                            // record of report type 9 throws here before any follow-up is saved.
-                            index = PublicClass.ToString(dTlyOutcome.Rows[0]["DischargeDate"], "");
+                            // A patient with no outcome record of report type 9, or no discharge date,
+                            // leaves index empty: no date is calculated and nothing is saved.
+                            index = dTlyOutcome.Rows.Count > 0 ? PublicClass.ToString(dTlyOutcome.Rows[0]["DischargeDate"], "") : "";
                             foreach (DataRow item in dataTable.Rows)
                             {
                                 //循环随访周期 输入备注 入库
-                                if (item["Unit"].ToString().Trim() == "天")
+                                if (!string.IsNullOrEmpty(index) && item["Unit"].ToString().Trim() == "天")
                                 {
                                     //计算随访日期
                                     DateTime dT = Convert.ToDateTime(index);
@@ -234,7 +235,7 @@ namespace HL_FristAidPlatform_FollowUp
                                     followUpDate = dT.ToShortDateString();
                                 }
 
-                                else if (item["Unit"].ToString().Trim() == "月")
+                                else if (!string.IsNullOrEmpty(index) && item["Unit"].ToString().Trim() == "月")
                                 {
                                     //计算随访日期
                                     DateTime dT = Convert.ToDateTime(index);
@@ -250,10 +251,10 @@ namespace HL_FristAidPlatform_FollowUp
                                 // is skipped.
                                 if (!string.IsNullOrEmpty(followUpDate))
                                 {
-                                    // success is overwritten on each row, so the message at the
-                                    // end reflects only the last saved row. Earlier failures are
-                                    // hidden once a later row succeeds.
-                                    success = SaveData(followUpDate);
+                                    // Once a row fails, success stays false, so the message at the
+                                    // end reports it even when a later row is saved.
+                                    success = SaveData(followUpDate) && !failed;
+                                    failed = !success;
                                 }
                                 
                             }
@@ -263,10 +264,10 @@ namespace HL_FristAidPlatform_FollowUp
                     case "胸痛中心患者随访":
                         {
                             dTlyOutcome = DBHelpClass.Get(string.Format("api/service/T_Service_ChestPain_OutComeInfo/GetByPatientGuid?patientGuid={0}", pGuid));
-                            // An empty Leave_Time leaves index empty, so the guards below skip
-                            // date calculation. followUpDate then stays "" and nothing is saved
-                            // for this patient.
-                            index = PublicClass.ToString(dTlyOutcome.Rows[0]["Leave_Time"], "");
+                            // No outcome record, or an empty Leave_Time, leaves index empty, so the
+                            // guards below skip date calculation. followUpDate then stays "" and
+                            // nothing is saved for this patient.
+                            index = dTlyOutcome.Rows.Count > 0 ? PublicClass.ToString(dTlyOutcome.Rows[0]["Leave_Time"], "") : "";
                             foreach (DataRow item in dataTable.Rows)
                             {
                                 //循环随访周期 输入备注 入库
@@ -299,7 +300,8 @@ namespace HL_FristAidPlatform_FollowUp
                                     // is re-parsed from the short-date string. The text therefore
                                     // has to round-trip through Convert.ToDateTime under the
                                     // current culture.
-                                    success = SaveData_ChestPain(followUpDate);
+                                    success = SaveData_ChestPain(followUpDate) && !failed;
+                                    failed = !success;
                                 }
 
 
@@ -460,10 +462,9 @@ namespace HL_FristAidPlatform_FollowUp
 
         private void gridControl2_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            // gridView2 row counts are not checked. Double-clicking an empty list throws on the
-            // empty selection.
-            int row = gridView2.GetSelectedRows()[0];
-            string id = gridView2.GetRowCellValue(row, "GUID").ToString();
+            // With no period selected (an empty list), the empty id loads nothing.
+            int[] rows = gridView2.GetSelectedRows();
+            string id = rows.Length > 0 ? gridView2.GetRowCellValue(rows[0], "GUID").ToString() : "";
             DataTable dtIsExist = new DataTable();
             if (!string.IsNullOrEmpty(id))
             {

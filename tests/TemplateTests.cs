@@ -24,6 +24,14 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Ui.Get<ComboBox>(form, "comboBox_Unit").Text = unit;
         }
 
+        /// <summary>Selects the named template and applies it to the form's patient.</summary>
+        private static void ApplyTemplate(Form form, string name)
+        {
+            GridView templates = Ui.Get<GridView>(form, "gridView1");
+            templates.FocusedRowHandle = RowOf(templates, "Name", name);
+            Ui.Click(form, "simpleButton_apply");
+        }
+
         private static DataTable FollowUps(string table, string patientGuid)
         {
             return DBHelpClass.Get(string.Format("api/service/{0}?pageIndex=1&pageSize=100&PatientGuid={1}", table, patientGuid));
@@ -71,6 +79,17 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Assert.Equal(new[] { new DateTime(2026, 1, 17), new DateTime(2026, 2, 9) },
                 Ui.Column(FollowUps("T_Service_FollowUp_ChestPain", patient), "FollowUpDate").Select(DateTime.Parse).OrderBy(d => d));
             form.Close();
+
+            // A patient without an outcome record: a double click on the still empty period list opens nothing, and
+            // the template saves nothing and says so.
+            string unrecorded = Api.Patient("模板患者", 1);
+            form = Ui.Show(new Form_FollowUpTemplate_ChestPain(unrecorded));
+            Ui.Raise(Ui.Get<Control>(form, "gridControl2"), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
+            Assert.Equal("", Ui.Get<TextEdit>(form, "textEdit_Interval").Text);
+            ApplyTemplate(form, name);
+            Assert.Equal("保存失败，请稍后重试！", Ui.Messages.Last());
+            Assert.Equal(0, FollowUps("T_Service_FollowUp_ChestPain", unrecorded).Rows.Count);
+            form.Close();
         }
 
         [Fact]
@@ -84,16 +103,25 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Api.Add("T_Service_FollowUpTemplateChild", new { ParentGUID = template, Cycle = 1, Interval = 7, Unit = "天" });
             Api.Add("T_Service_FollowUpTemplateChild", new { ParentGUID = template, Cycle = 2, Interval = 3, Unit = "月" });
             var form = Ui.Show(new Form_FollowUpTemplate_ChestPain(patient));
-            GridView templates = Ui.Get<GridView>(form, "gridView1");
-            templates.FocusedRowHandle = RowOf(templates, "Name", name);
-
-            Ui.Click(form, "simpleButton_apply");
+            ApplyTemplate(form, name);
 
             // 7 天 → 2020-01-17; 3 月 → 90 days → 2020-04-09 (not the calendar 2020-04-10).
             DataTable rows = FollowUps("T_Service_FollowUp", patient);
             Assert.Equal(new[] { new DateTime(2020, 1, 17), new DateTime(2020, 4, 9) }, Ui.Column(rows, "FollowUpDate").Select(DateTime.Parse).OrderBy(d => d));
             Assert.All(Ui.Column(rows, "FollowUpStatus"), s => Assert.Equal("0", s));
             form.Close();
+
+            // No outcome record of report type 9, or one without a discharge date: nothing is saved, and it says so.
+            string unrecorded = Api.Patient("卒中模板患者", 3), undated = Api.Patient("卒中模板患者", 3);
+            Api.Add("T_Service_EMR_PatientOutcome", new { PatientGuid = undated, ReportType = 9, DischargeDate = "" });
+            foreach (string other in new[] { unrecorded, undated })
+            {
+                form = Ui.Show(new Form_FollowUpTemplate_ChestPain(other));
+                ApplyTemplate(form, name);
+                Assert.Equal("保存失败，请稍后重试！", Ui.Messages.Last());
+                Assert.Equal(0, FollowUps("T_Service_FollowUp", other).Rows.Count);
+                form.Close();
+            }
         }
 
         [Fact]
