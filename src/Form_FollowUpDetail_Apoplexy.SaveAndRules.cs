@@ -74,12 +74,10 @@ namespace HL_FristAidPlatform_FollowUp
 					addApoplexy.DeathTime = timeControl_DeathTime.TimeValue;
 				}
 				addApoplexy.OutpatientNumber = textEdit_OutpatientNumber.Text;
-				// Convert.ToInt32 throws FormatException on empty or non-numeric text. The catch
-				// below then returns false, and nothing is posted because these lines run before
-				// the first post. Null text would give 0 instead.
-				addApoplexy.EmergencyNumber = Convert.ToInt32((textEdit_EmergencyNumber.Text));
-				addApoplexy.HospitalizationNumber = Convert.ToInt32((textEdit_HospitalizationNumber.Text));
-				addApoplexy.AverageMonthlyOutpatientExpenses = Convert.ToInt32((textEdit_AverageMonthlyOutpatientExpenses.Text));
+				// An empty (or non-numeric) count or expense is stored as 0.
+				addApoplexy.EmergencyNumber = PublicClass.ToInt32(textEdit_EmergencyNumber.Text, 0);
+				addApoplexy.HospitalizationNumber = PublicClass.ToInt32(textEdit_HospitalizationNumber.Text, 0);
+				addApoplexy.AverageMonthlyOutpatientExpenses = PublicClass.ToInt32(textEdit_AverageMonthlyOutpatientExpenses.Text, 0);
 				int ID = 0;
 				// Only the first ticked box in this order counts. For example, family members and
 				// nanny both ticked gives 1. No box ticked gives 0.

@@ -53,7 +53,8 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Ui.Choose(Ui.Get<RadioGroup>(detail, "radioGroup_FollowUpType"), 0);
             Ui.Choose(Ui.Get<RadioGroup>(detail, "radioGroup_IsLostVisit"), 0);
             Ui.Choose(Ui.Get<RadioGroup>(detail, "radioGroup_IsDeath"), 0);
-            foreach (var box in new[] { "textEdit_OutpatientNumber", "textEdit_EmergencyNumber", "textEdit_HospitalizationNumber", "textEdit_AverageMonthlyOutpatientExpenses" })
+            // Emergency visits and hospitalisations are left empty.
+            foreach (var box in new[] { "textEdit_OutpatientNumber", "textEdit_AverageMonthlyOutpatientExpenses" })
             {
                 Ui.Get<TextEdit>(detail, box).Text = "2";
             }
