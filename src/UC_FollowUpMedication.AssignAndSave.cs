@@ -439,8 +439,8 @@ namespace HL_FristAidPlatform_FollowUp
                     // If the reply has no Msg key, the indexer gives null and ToString throws.
                     // That exception leaves this method through the rethrow below.
                     string Msg = jo["Msg"].ToString();
-                    // An empty message shows no box. A response without Success also shows
-                    // nothing.
+                    // An empty message shows no box. A response without Success shows a failure
+                    // message below.
                     if (!string.IsNullOrEmpty(Msg))
                     {
                         MessageBox.Show(Msg);
@@ -449,6 +449,7 @@ namespace HL_FristAidPlatform_FollowUp
                 }
                 else
                 {
+                    MessageBox.Show("保存失败，请稍后重试！");
                 }
             }
             catch (Exception)

@@ -502,7 +502,7 @@ namespace HL_FristAidPlatform_FollowUp
                 Client<FollowUpRiskReasonDTO> client = clientFactory.VisitFactory();
                 ListEntity<FollowUpRiskReasonDTO> result = client.Post(url, gsurl);
                 // On success the reply's DataString is read as a JSON object, and its "Msg" text
-                // is shown to the user when it is not empty. A failed reply shows nothing.
+                // is shown to the user when it is not empty. A failed reply shows a failure message.
                 if (result.Success)
                 {
                     JObject jo = (JObject)JsonConvert.DeserializeObject(result.DataString);
@@ -515,7 +515,7 @@ namespace HL_FristAidPlatform_FollowUp
                 }
                 else
                 {
-
+                    XtraMessageBox.Show("保存失败，请稍后重试！");
                 }
             }
             catch (Exception)

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -127,7 +128,21 @@ namespace HL_FristAidPlatform_FollowUp.Tests
                 + " " + Ui.Get<TextEdit>(risk, "lbl_BMI").Text);
             Assert.Equal("阿司匹林 正在服用 100", Ui.Get<ComboBox>(medication, "com_ADrugName1").Text + " " + Ui.Get<ComboBox>(medication, "com_ADrugStatus1").Text
                 + " " + Ui.Get<TextEdit>(medication, "txt_ADrugdDose1").Text);
-            Assert.Equal(new[] { "保存成功", "保存成功", "保存成功" }, Ui.Messages);
+
+            // With the service unreachable, both saves say that they failed.
+            FieldInfo address = typeof(DBHelpClass).GetField("baseAddress", BindingFlags.NonPublic | BindingFlags.Static);
+            object service = address.GetValue(null);
+            address.SetValue(null, "http://127.0.0.1:1/");
+            try
+            {
+                Ui.Click(detail, "simpleButton_Hold");
+                Ui.Click(detail, "simpleButton_SaveMedication");
+            }
+            finally
+            {
+                address.SetValue(null, service);
+            }
+            Assert.Equal(new[] { "保存成功", "保存成功", "保存成功", "保存失败，请稍后重试！", "保存失败，请稍后重试！" }, Ui.Messages);
             detail.Close();
         }
 
