@@ -486,11 +486,12 @@ namespace HL_FristAidPlatform_FollowUp
         }
 
         /// <summary>
-        /// The stop date is sent as year-month-day digits, and the time of day is dropped.
+        /// The stop date is sent as year-month-day digits, and the time of day is dropped. An empty
+        /// stop date is sent as none.
         /// </summary>
         public void GrabMedicationThress(FollowUpMedicationInfoDTO dto, TimeControl timeControl)
         {
-            dto.stop_medication_date = Convert.ToDateTime(timeControl.TimeValue).ToString("yyyy-MM-dd");
+            dto.stop_medication_date = timeControl.TimeValue == "" ? null : Convert.ToDateTime(timeControl.TimeValue).ToString("yyyy-MM-dd");
         }
 
     }

@@ -220,12 +220,14 @@ namespace HL_FristAidPlatform_FollowUp.Tests
             Ui.Get<ComboBox>(uc, "com_ODrugName3").SelectedItem = "袢利尿剂";
             Ui.Get<ComboBox>(uc, "com_ODrugStatus3").SelectedItem = "正在服用";
             Ui.Get<TextEdit>(uc, "txt_ODrugdDose3").Text = "40";
+            // The stopped diuretic's date is cleared: it is saved without one.
+            Ui.Get<TimeControl>(uc, "time_O2").TimeValue = "";
             uc.SaveFollowUpMedication("2");
 
             var saved = DBHelpClass.GetDateModel<FollowUpMedicationDTO>(string.Format("api/service/T_Service_ChestPain_FollowUpInfo/GetFollowUpMedication?registerId={0}&month={1}", register, month));
             Assert.Equal("2 0 0", saved.status + " " + saved.isLipidLoweringDrugs + " " + saved.lipidLoweringDrugsList.Count);
             Assert.Equal(new[] { "1:1:100:1:2" }, saved.antiplateletDrugsList.Select(d => d.name + ":" + d.status + ":" + d.dose + ":" + d.rete_time + ":" + d.rete_count));
-            Assert.Equal(new[] { "1:1:20:", "2:2::2026-10-05", "1:1:40:" }, saved.diureticsList.Select(d => d.name + ":" + d.status + ":" + d.dose + ":" + d.stop_medication_date));
+            Assert.Equal(new[] { "1:1:20:", "2:2::", "1:1:40:" }, saved.diureticsList.Select(d => d.name + ":" + d.status + ":" + d.dose + ":" + d.stop_medication_date));
             Assert.Equal(new[] { "1", "1", "1", "1", "1", "1" }, new[] { saved.isAceiAndArb, saved.isArni, saved.isBetaBlocker, saved.isHypoglycemicDrugs, saved.isAnticoagulant, saved.isDiuretics });
             Assert.Equal("2026-10-02", saved.anticoagulantList[0].stop_medication_date);
             uc.FindForm().Close();
